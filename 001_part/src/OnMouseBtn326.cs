@@ -1,0 +1,36 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+public class OnMouseBtn326 : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
+{
+	public InputField Message;
+	public OnMouseAll oma;
+    public void OnPointerEnter(PointerEventData eventData)
+    {
+    	Message.text = "This is Street bet Winpoints = bet x 12";
+    	ColorBlock cbx0 = oma.btn00.colors;
+    	ColorBlock cb2 = oma.btn2.colors;
+    	ColorBlock cb3 = oma.btn3.colors;
+    	cbx0.normalColor = new Color32(245, 245, 245, 255);
+    	cb2.normalColor = new Color32(245, 245, 245, 255);
+    	cb3.normalColor = new Color32(245, 245, 245, 255);
+    	oma.btn00.colors = cbx0;
+		oma.btn2.colors = cb2;
+		oma.btn3.colors = cb3;
+    }
+
+    public void OnPointerExit(PointerEventData eventData)
+    {
+    	Message.text = string.Empty;
+    	ColorBlock cbx0 = oma.btn00.colors;
+    	ColorBlock cb2 = oma.btn2.colors;
+    	ColorBlock cb3 = oma.btn3.colors;
+		cbx0.normalColor = new Color32(245, 245, 245, 0);
+    	cb2.normalColor = new Color32(245, 245, 245, 0);
+    	cb3.normalColor = new Color32(245, 245, 245, 0);
+    	oma.btn00.colors = cbx0;
+		oma.btn2.colors = cb2;
+		oma.btn3.colors = cb3;
+    }
+}

@@ -1,0 +1,39 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class blinkTS : MonoBehaviour
+{
+    public Sprite star1;
+    public Sprite star2;
+    public TSGameControl tsgc;
+    float timer = 0.3f;
+    float delay = 0.3f;
+
+    // Update is called once per frame
+    public void Update()
+    {
+        if (tsgc.mt.myCoolTimer <= 15 && tsgc.mt.myCoolTimer >= 11)
+        {
+            timer -= Time.deltaTime;
+
+            if (timer <= 0)
+            {
+                if (GetComponent<Image>().sprite == star1)
+                {
+                    GetComponent<Image>().sprite = star2;
+                    timer = delay;
+                    return;
+                }
+                if (GetComponent<Image>().sprite == star2)
+                {
+                    GetComponent<Image>().sprite = star1;
+                    timer = delay;
+                    return;
+                }
+
+            }
+        }
+        GetComponent<Image>().sprite = star1;
+
+    }
+}
