@@ -1,5 +1,10 @@
 [global::System.Serializable]
 public partial class LoadingSpinner : global::UnityEngine.MonoBehaviour {
+    public float size;
+    public float rotSpeed;
+    public float rotAngle;
+    public bool loading;
+    public global::UnityEngine.Texture loadingTexture;
     public LoadingSpinner() {
         size = 70f;
         rotSpeed = 300f;
