@@ -134,7 +134,7 @@ public class DashboardNav : MonoBehaviour
 
 
     public void Roulette(){
-        
+        SceneManager.LoadScene(2, LoadSceneMode.Single);
     }
     public void FunTarget()
     {
