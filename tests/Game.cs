@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Net.Http;
 using System.Net.Sockets;
+using System.Text.Json;
 using UnityEngine;
 
 // One run of the player against the server stand-in on a free loopback port, with a clock that
@@ -52,11 +54,26 @@ public sealed class Game : IDisposable
         Step(Frame * 3);
     }
 
+    // Steps until the scene's round timer shows the given second.
+    public void StepTo(int second)
+    {
+        for (int i = 0; i < 4000 && (int)Find<myTimer>().myCoolTimer != second; i++) Step(Frame);
+    }
+
+    // The server's result for the current round of a game (r, ft or ts).
+    public string Result(string game)
+    {
+        using var client = new HttpClient();
+        string json = client.GetStringAsync(UnityEngine.Networking.Web.Server + "/restTesting/public/game_data.php/api/t/game_" + game).Result;
+        return JsonDocument.Parse(json).RootElement.GetProperty("game")[0].GetProperty("game_result").GetString();
+    }
+
     public T Find<T>() => EngineLoop.Find<T>();
 
     public void Dispose()
     {
         EngineLoop.Step(1, Frame);
         Server.Dispose();
+        System.IO.File.AppendAllText("/tmp/test-out.log", Out.ToString());
     }
 }

@@ -11,7 +11,7 @@ public class DataLoadingError : MonoBehaviour
     {
         WWW www = new WWW("https://casino-portal.example/CheckNetConnection.txt");
         yield return www;
-        if (www.text != "1" && PlayerPrefs.GetString("ltft") == string.Empty && PlayerPrefs.GetString("winner") == string.Empty)
+        if (www.text != "1" && PlayerPrefs.GetString("ltFT") == string.Empty && PlayerPrefs.GetString("winner") == string.Empty)
         {
             popupPanel.SetActive(true);
         }

@@ -75,6 +75,7 @@ public static class Player
                 s.Objects.Add(O(typeof(AudioPlayFT), typeof(AudioSource)));
                 s.Objects.Add(O(typeof(tSound), typeof(AudioSource)));
                 s.Objects.Add(O(typeof(DataLoadingError)));
+                SameButtons(s, "ResultBlinkFT", "FTGameControl", 10);
                 break;
             case 4:
                 s.Objects.Add(O(typeof(TSGameControl)));
@@ -90,9 +91,22 @@ public static class Player
                 s.Objects.Add(O(typeof(BlinkingTS1), typeof(SpriteRenderer)));
                 s.Objects.Add(O(typeof(AudioPlayTS), typeof(AudioSource)));
                 s.Objects.Add(O(typeof(tSound), typeof(AudioSource)));
+                SameButtons(s, "ResultBlinkTS", "TSGameControl", 12);
                 break;
         }
         return s;
+    }
+
+    // A result blinker works on the game's own number buttons bN, and its plain and lit sprites
+    // dnN and anN are the game's dbN and abN.
+    static void SameButtons(SceneSpec s, string blinker, string game, int count)
+    {
+        for (int i = 0; i < count; i++)
+        {
+            s.Links[$"{blinker}.b{i}"] = $"{game}.b{i}";
+            s.Links[$"{blinker}.dn{i}"] = $"{game}.db{i}";
+            s.Links[$"{blinker}.an{i}"] = $"{game}.ab{i}";
+        }
     }
 
     // A new run at the Login screen.
