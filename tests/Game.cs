@@ -54,10 +54,12 @@ public sealed class Game : IDisposable
         Step(Frame * 3);
     }
 
-    // Steps until the scene's round timer shows the given second.
+    // Steps until the scene's round timer shows the given second, and a frame more for the
+    // scripts that read it before it ticked.
     public void StepTo(int second)
     {
         for (int i = 0; i < 4000 && (int)Find<myTimer>().myCoolTimer != second; i++) Step(Frame);
+        Step(Frame * 2);
     }
 
     // The server's result for the current round of a game (r, ft or ts).
@@ -74,6 +76,5 @@ public sealed class Game : IDisposable
     {
         EngineLoop.Step(1, Frame);
         Server.Dispose();
-        System.IO.File.AppendAllText("/tmp/test-out.log", Out.ToString());
     }
 }

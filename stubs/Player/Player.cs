@@ -63,6 +63,11 @@ public static class Player
                 s.Objects.Add(O(typeof(CheckNetwork)));
                 s.Objects.Add(O(typeof(RouletteComboBtn)));
                 s.Links["RGameControl.blink"] = null;
+                // The board's cells are the game's buttons, for the result blinker, the masks and
+                // the hover hints alike.
+                Same(s, typeof(ResultBlinkR), "b", typeof(RGameControl), "b");
+                Same(s, typeof(MaskButtons), "b", typeof(RGameControl), "b");
+                Same(s, typeof(OnMouseAll), "btn", typeof(RGameControl), "b");
                 break;
             case 3:
                 s.Objects.Add(O(typeof(FTGameControl)));
@@ -75,7 +80,10 @@ public static class Player
                 s.Objects.Add(O(typeof(AudioPlayFT), typeof(AudioSource)));
                 s.Objects.Add(O(typeof(tSound), typeof(AudioSource)));
                 s.Objects.Add(O(typeof(DataLoadingError)));
-                SameButtons(s, "ResultBlinkFT", "FTGameControl", 10);
+                // The result blinker works on the game's number buttons, with its plain and lit sprites.
+                Same(s, typeof(ResultBlinkFT), "b", typeof(FTGameControl), "b");
+                Same(s, typeof(ResultBlinkFT), "dn", typeof(FTGameControl), "db");
+                Same(s, typeof(ResultBlinkFT), "an", typeof(FTGameControl), "ab");
                 break;
             case 4:
                 s.Objects.Add(O(typeof(TSGameControl)));
@@ -91,21 +99,22 @@ public static class Player
                 s.Objects.Add(O(typeof(BlinkingTS1), typeof(SpriteRenderer)));
                 s.Objects.Add(O(typeof(AudioPlayTS), typeof(AudioSource)));
                 s.Objects.Add(O(typeof(tSound), typeof(AudioSource)));
-                SameButtons(s, "ResultBlinkTS", "TSGameControl", 12);
+                Same(s, typeof(ResultBlinkTS), "b", typeof(TSGameControl), "b");
+                Same(s, typeof(ResultBlinkTS), "dn", typeof(TSGameControl), "db");
+                Same(s, typeof(ResultBlinkTS), "an", typeof(TSGameControl), "ab");
                 break;
         }
         return s;
     }
 
-    // A result blinker works on the game's own number buttons bN, and its plain and lit sprites
-    // dnN and anN are the game's dbN and abN.
-    static void SameButtons(SceneSpec s, string blinker, string game, int count)
+    // Fields that a scene file points at another component's: each field of `from` named
+    // fromPrefix + X gets the value of the field toPrefix + X of `to`, where `to` has one.
+    static void Same(SceneSpec s, Type from, string fromPrefix, Type to, string toPrefix)
     {
-        for (int i = 0; i < count; i++)
+        foreach (FieldInfo f in from.GetFields().Where(f => f.Name.StartsWith(fromPrefix)))
         {
-            s.Links[$"{blinker}.b{i}"] = $"{game}.b{i}";
-            s.Links[$"{blinker}.dn{i}"] = $"{game}.db{i}";
-            s.Links[$"{blinker}.an{i}"] = $"{game}.ab{i}";
+            string name = toPrefix + f.Name.Substring(fromPrefix.Length);
+            if (to.GetField(name)?.FieldType == f.FieldType) s.Links[from.Name + "." + f.Name] = to.Name + "." + name;
         }
     }
 

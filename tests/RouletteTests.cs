@@ -1,0 +1,150 @@
+using System.Text.RegularExpressions;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class RouletteTests
+{
+    static Game Enter(int secondsLeft = 40)
+    {
+        var game = new Game(secondsLeft);
+        game.LogIn();
+        game.Do("click DashboardNav.Roulette");
+        return game;
+    }
+
+    static T Field<T>(object o, string name) => (T)o.GetType().GetField(name).GetValue(o);
+
+    [Fact]
+    public void ChipsAreChosenByClickAndByArrows()
+    {
+        using var game = Enter();
+        var r = game.Find<RGameControl>();
+        game.Do("click RGameControl.chips50");
+        Assert.Equal(50, r.AmountBetLoader);
+        game.Do("key DownArrow");
+        Assert.Equal(1, r.AmountBetLoader);
+        game.Do("key RightArrow", "key RightArrow", "key LeftArrow");
+        Assert.Equal(5, r.AmountBetLoader);
+    }
+
+    [Fact]
+    public void StakesGoOnByClickOnEveryKindOfBetAndClearBetTakesThemOff()
+    {
+        using var game = Enter();
+        var r = game.Find<RGameControl>();
+        game.Do("click RGameControl.chips10", "click RGameControl.LoadOn17", "click RGameControl.loadOn_21", "click RGameControl.loadOn_31",
+            "click RGameControl.loadOn_41", "click RGameControl.loadOn_61", "click RGameControl.LoadOn_First_12", "click RGameControl.LoadOnRed");
+        Assert.Equal("10", r.bc_B17.text);
+        Assert.Equal("10", r.bc_B21c.text);
+        Assert.Equal("10", r.bc_BRed.text);
+        Assert.Equal("930", r.scoreD.text);
+        game.Do("key Backspace");
+        Assert.Equal("1000", r.scoreD.text);
+    }
+
+    [Fact]
+    public void StakesGoOnByKeyboardOnceAPress()
+    {
+        using var game = Enter();
+        var r = game.Find<RGameControl>();
+        game.Do("key DownArrow", "key RightArrow", "key RightArrow", "key DownArrow", "key RightArrow", "key RightArrow", "key RightShift");
+        Assert.Equal("cb3", r.CurrentBtn);
+        Assert.Equal("10", r.bc_B3.text);
+        game.Do("key RightArrow", "key RightShift");
+        Assert.Equal("10", r.bc_B21c.text);
+        game.Do("key LeftArrow", "key LeftArrow", "key DownArrow", "key DownArrow", "key DownArrow", "key DownArrow", "key DownArrow", "key RightShift");
+        Assert.Equal("cb61c", r.CurrentBtn);
+        Assert.Equal("970", r.scoreD.text);
+    }
+
+    [Fact]
+    public void AStakeLargerThanTheBalanceIsRefused()
+    {
+        using var game = Enter();
+        var r = game.Find<RGameControl>();
+        game.Do("click RGameControl.chips5000", "click RGameControl.LoadOn5");
+        Assert.Equal("", r.bc_B5.text);
+        Assert.Equal("Your Minimum Bet Should be 1", r.MessageDisplay.text);
+    }
+
+    [Fact]
+    public void ARoundPaysTheDrawnNumberAndSpaceTakesTheWin()
+    {
+        using var game = Enter();
+        var r = game.Find<RGameControl>();
+        string result = game.Result("r"), other = result == "17" ? "18" : "17";
+        game.Do("click RGameControl.chips10", "click RGameControl.LoadOn" + result, "click RGameControl.LoadOn" + other, "key KeypadEnter");
+        game.StepTo(9);
+        string log = game.ServerLog.ToString();
+        Assert.Matches($"Insert_bet_R round \\d+: .*on{result}=10", log);
+        Assert.Contains("alice points 1000 -> 980", log);
+
+        game.StepTo(53);
+        Assert.Equal("360", r.winnerD.text);
+        Assert.Equal("Congratulations You Win !", r.MessageDisplay.text);
+        Assert.Matches("POST \\S*/upd_r 200", game.ServerLog.ToString());
+        Assert.Contains("alice winner 0 -> 360", game.ServerLog.ToString());
+        RLast10Data last = game.Find<RLast10Data>();
+        Assert.Same(Field<Sprite>(last, "s" + result), last.m5.sprite);
+        Button cell = Field<Button>(r, "b" + result);
+        float alpha = cell.colors.normalColor.a;
+        game.Step(0.5);
+        Assert.NotEqual(alpha, cell.colors.normalColor.a);
+
+        game.Do("key Space");
+        Assert.Equal("1340", PlayerPrefs.GetString("points"));
+        Assert.Contains("alice points 980 -> 1340", game.ServerLog.ToString());
+        game.Do("key RightControl");
+        Assert.Equal("1320", r.scoreD.text);
+    }
+
+    // The stakes, the result, and the win: every stake pays through its share on each number.
+    [Theory]
+    [InlineData("LoadOn17", "17", "360")]
+    [InlineData("loadOn_21", "6", "180")]
+    [InlineData("LoadOnRed", "1", "20")]
+    [InlineData("LoadOnRed", "2", "0")]
+    [InlineData("LoadOn00", "00", "360")]
+    public void PayoutRules(string stake, string result, string win)
+    {
+        using var game = Enter(15);
+        var r = game.Find<RGameControl>();
+        game.Do("click RGameControl.chips10", "click RGameControl." + stake, "click RGameControl.chips5", "click RGameControl.LoadOn0", "click RGameControl.betOk");
+        game.StepTo(1);
+        PlayerPrefs.SetString("res_r", result);
+        game.StepTo(53);
+        Assert.Equal(win, r.winnerD.text);
+    }
+
+    [Fact]
+    public void AFailedSessionCheckReturnsToLogin()
+    {
+        using var game = Enter(40);
+        game.Server.User("alice")["status"] = "0";
+        game.Step(7);
+        Assert.Equal(0, EngineLoop.CurrentScene);
+    }
+
+    [Fact]
+    public void EveryHoverHintShowsItsMessageAndClearsIt()
+    {
+        using var game = Enter();
+        var oma = game.Find<OnMouseAll>();
+        foreach (Component hint in EngineLoop.Components)
+        {
+            string name = hint.GetType().Name;
+            if (!name.StartsWith("OnMouse") || name == "OnMouseAll") continue;
+            InputField message = Field<InputField>(hint, "Message");
+            game.Do("enter " + name);
+            Assert.NotEqual("", message.text);
+            game.Do("exit " + name);
+            Assert.Equal("", message.text);
+        }
+        game.Do("enter OnMouseBtn21");
+        Assert.Equal(1f, oma.btn3.colors.normalColor.a);
+        Assert.Equal(1f, oma.btn6.colors.normalColor.a);
+        game.Do("exit OnMouseBtn21");
+        Assert.Equal(0f, oma.btn6.colors.normalColor.a);
+    }
+}
