@@ -26,6 +26,8 @@ public class WinnerLoad : MonoBehaviour
 
     public void load_win(string u_name)
     {
+        win = double.Parse(PlayerPrefs.GetString("winner"));
+        winner.text = win.ToString();
     }
 
     public void load_winBG(string u_name)
