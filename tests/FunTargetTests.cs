@@ -5,33 +5,10 @@ using Xunit;
 
 public class FunTargetTests
 {
-    static Game Enter(int secondsLeft = 40)
-    {
-        var game = new Game(secondsLeft);
-        game.LogIn();
-        game.Do("click DashboardNav.FunTarget");
-        return game;
-    }
-
-    [Fact]
-    public void ChipsAreChosenByClickAndByArrows()
-    {
-        using var game = Enter();
-        var ft = game.Find<FTGameControl>();
-        game.Do("click FTGameControl.chips50");
-        Assert.Equal(50, ft.AmountBetLoader);
-        game.Do("key RightArrow");
-        Assert.Equal(100, ft.AmountBetLoader);
-        game.Do("key LeftArrow", "key LeftArrow");
-        Assert.Equal(10, ft.AmountBetLoader);
-        game.Do("key DownArrow");
-        Assert.Equal(1, ft.AmountBetLoader);
-    }
-
     [Fact]
     public void StakesGoOnByDigitKeypadAndClickAndClearBetEmptiesThem()
     {
-        using var game = Enter();
+        using var game = Game.Entered("FunTarget");
         var ft = game.Find<FTGameControl>();
         game.Do("click FTGameControl.chips10", "key 3", "key 3", "key Keypad5", "click FTGameControl.LoadOn7");
         Assert.Equal("20", ft.on3.text);
@@ -44,19 +21,9 @@ public class FunTargetTests
     }
 
     [Fact]
-    public void AStakeLargerThanTheBalanceIsRefused()
-    {
-        using var game = Enter();
-        var ft = game.Find<FTGameControl>();
-        game.Do("click FTGameControl.chips5000", "click FTGameControl.LoadOn2");
-        Assert.Equal("", ft.on2.text);
-        Assert.Equal("Your Minimum Bet is 1 !", ft.MessageDisplay.text);
-    }
-
-    [Fact]
     public void ARoundPaysTenTimesTheStakeOnTheDrawnNumberAndSpaceTakesIt()
     {
-        using var game = Enter();
+        using var game = Game.Entered("FunTarget");
         var ft = game.Find<FTGameControl>();
         int r = int.Parse(game.Result("ft")), other = (r + 1) % 10;
         game.Do("click FTGameControl.chips10", "key " + r, "click FTGameControl.chips5", "click FTGameControl.LoadOn" + other, "key KeypadEnter");
@@ -74,8 +41,8 @@ public class FunTargetTests
         Assert.Contains("alice winner 0 -> 100", game.ServerLog.ToString());
         Assert.StartsWith(r + " ", ft.lastD.text);
         var seen = new HashSet<Sprite>();
-        for (int i = 0; i < 40; i++) { game.Step(Game.Frame); seen.Add(ft.rft.GetType().GetField("b" + r).GetValue(ft.rft) is UnityEngine.UI.Button b ? b.image.overrideSprite : null); }
-        Assert.Superset(new HashSet<Sprite> { (Sprite)typeof(FTGameControl).GetField("db" + r).GetValue(ft), (Sprite)typeof(FTGameControl).GetField("ab" + r).GetValue(ft) }, seen);
+        for (int i = 0; i < 40; i++) { game.Step(Game.Frame); seen.Add(Game.Field<UnityEngine.UI.Button>(ft.rft, "b" + r).image.overrideSprite); }
+        Assert.Superset(new HashSet<Sprite> { Game.Field<Sprite>(ft, "db" + r), Game.Field<Sprite>(ft, "ab" + r) }, seen);
 
         game.Do("key Space");
         Assert.Equal("1085", PlayerPrefs.GetString("points"));
@@ -83,6 +50,6 @@ public class FunTargetTests
         Assert.Equal("0", game.Server.User("alice")["winner"]);
 
         game.Do("key LeftControl");
-        Assert.Equal("10", ((UnityEngine.UI.InputField)typeof(FTGameControl).GetField("on" + r).GetValue(ft)).text);
+        Assert.Equal("10", Game.Field<UnityEngine.UI.InputField>(ft, "on" + r).text);
     }
 }

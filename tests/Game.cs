@@ -48,6 +48,17 @@ public sealed class Game : IDisposable
         }
     }
 
+    // A run logged in as alice that has opened a game from the dashboard.
+    public static Game Entered(string scene, int secondsLeft = 40)
+    {
+        var game = new Game(secondsLeft);
+        game.LogIn();
+        game.Do("click DashboardNav." + scene);
+        return game;
+    }
+
+    public static T Field<T>(object o, string name) => (T)o.GetType().GetField(name).GetValue(o);
+
     public void LogIn(string user = "alice", string pass = "alice123")
     {
         Do("key Tab", "type " + user, "key Tab", "type " + pass, "key Return");

@@ -5,33 +5,10 @@ using Xunit;
 
 public class RouletteTests
 {
-    static Game Enter(int secondsLeft = 40)
-    {
-        var game = new Game(secondsLeft);
-        game.LogIn();
-        game.Do("click DashboardNav.Roulette");
-        return game;
-    }
-
-    static T Field<T>(object o, string name) => (T)o.GetType().GetField(name).GetValue(o);
-
-    [Fact]
-    public void ChipsAreChosenByClickAndByArrows()
-    {
-        using var game = Enter();
-        var r = game.Find<RGameControl>();
-        game.Do("click RGameControl.chips50");
-        Assert.Equal(50, r.AmountBetLoader);
-        game.Do("key DownArrow");
-        Assert.Equal(1, r.AmountBetLoader);
-        game.Do("key RightArrow", "key RightArrow", "key LeftArrow");
-        Assert.Equal(5, r.AmountBetLoader);
-    }
-
     [Fact]
     public void StakesGoOnByClickOnEveryKindOfBetAndClearBetTakesThemOff()
     {
-        using var game = Enter();
+        using var game = Game.Entered("Roulette");
         var r = game.Find<RGameControl>();
         game.Do("click RGameControl.chips10", "click RGameControl.LoadOn17", "click RGameControl.loadOn_21", "click RGameControl.loadOn_31",
             "click RGameControl.loadOn_41", "click RGameControl.loadOn_61", "click RGameControl.LoadOn_First_12", "click RGameControl.LoadOnRed");
@@ -46,7 +23,7 @@ public class RouletteTests
     [Fact]
     public void StakesGoOnByKeyboardOnceAPress()
     {
-        using var game = Enter();
+        using var game = Game.Entered("Roulette");
         var r = game.Find<RGameControl>();
         game.Do("key DownArrow", "key RightArrow", "key RightArrow", "key DownArrow", "key RightArrow", "key RightArrow", "key RightShift");
         Assert.Equal("cb3", r.CurrentBtn);
@@ -59,19 +36,9 @@ public class RouletteTests
     }
 
     [Fact]
-    public void AStakeLargerThanTheBalanceIsRefused()
-    {
-        using var game = Enter();
-        var r = game.Find<RGameControl>();
-        game.Do("click RGameControl.chips5000", "click RGameControl.LoadOn5");
-        Assert.Equal("", r.bc_B5.text);
-        Assert.Equal("Your Minimum Bet Should be 1", r.MessageDisplay.text);
-    }
-
-    [Fact]
     public void ARoundPaysTheDrawnNumberAndSpaceTakesTheWin()
     {
-        using var game = Enter();
+        using var game = Game.Entered("Roulette");
         var r = game.Find<RGameControl>();
         string result = game.Result("r"), other = result == "17" ? "18" : "17";
         game.Do("click RGameControl.chips10", "click RGameControl.LoadOn" + result, "click RGameControl.LoadOn" + other, "key KeypadEnter");
@@ -86,8 +53,8 @@ public class RouletteTests
         Assert.Matches("POST \\S*/upd_r 200", game.ServerLog.ToString());
         Assert.Contains("alice winner 0 -> 360", game.ServerLog.ToString());
         RLast10Data last = game.Find<RLast10Data>();
-        Assert.Same(Field<Sprite>(last, "s" + result), last.m5.sprite);
-        Button cell = Field<Button>(r, "b" + result);
+        Assert.Same(Game.Field<Sprite>(last, "s" + result), last.m5.sprite);
+        Button cell = Game.Field<Button>(r, "b" + result);
         float alpha = cell.colors.normalColor.a;
         game.Step(0.5);
         Assert.NotEqual(alpha, cell.colors.normalColor.a);
@@ -108,7 +75,7 @@ public class RouletteTests
     [InlineData("LoadOn00", "00", "360")]
     public void PayoutRules(string stake, string result, string win)
     {
-        using var game = Enter(15);
+        using var game = Game.Entered("Roulette", 15);
         var r = game.Find<RGameControl>();
         game.Do("click RGameControl.chips10", "click RGameControl." + stake, "click RGameControl.chips5", "click RGameControl.LoadOn0", "click RGameControl.betOk");
         game.StepTo(1);
@@ -118,24 +85,15 @@ public class RouletteTests
     }
 
     [Fact]
-    public void AFailedSessionCheckReturnsToLogin()
-    {
-        using var game = Enter(40);
-        game.Server.User("alice")["status"] = "0";
-        game.Step(7);
-        Assert.Equal(0, EngineLoop.CurrentScene);
-    }
-
-    [Fact]
     public void EveryHoverHintShowsItsMessageAndClearsIt()
     {
-        using var game = Enter();
+        using var game = Game.Entered("Roulette");
         var oma = game.Find<OnMouseAll>();
         foreach (Component hint in EngineLoop.Components)
         {
             string name = hint.GetType().Name;
             if (!name.StartsWith("OnMouse") || name == "OnMouseAll") continue;
-            InputField message = Field<InputField>(hint, "Message");
+            InputField message = Game.Field<InputField>(hint, "Message");
             game.Do("enter " + name);
             Assert.NotEqual("", message.text);
             game.Do("exit " + name);

@@ -22,9 +22,7 @@ public class SmallComponentTests
     [Fact]
     public void TheNetworkPopupShowsWhileTheServerCannotBeReached()
     {
-        using var game = new Game();
-        game.LogIn();
-        game.Do("click DashboardNav.Roulette");
+        using var game = Game.Entered("Roulette");
         Assert.DoesNotContain("CheckNetwork.popupPanel", Player.Show());
         game.Server.Dispose();
         game.Step(10.5);
@@ -68,9 +66,7 @@ public class SmallComponentTests
     [InlineData("TitliSorat", typeof(AudioPlayTS), "Funtarget")]
     public void EachGamePlaysItsClipAtFiftyNineAndLoopsTheTimerSound(string scene, Type player, string clip)
     {
-        using var game = new Game(3);
-        game.LogIn();
-        game.Do("click DashboardNav." + scene);
+        using var game = Game.Entered(scene, 3);
         AudioSource timer = game.Find<tSound>().GetComponent<AudioSource>();
         Assert.True(timer.isPlaying && timer.loop);
         Assert.Equal("QUAVEZASoundTimer", timer.clip.name);
@@ -92,9 +88,7 @@ public class SmallComponentTests
     [InlineData("TitliSorat", typeof(BlinkingTS1))]
     public void TheBlinkersSwitchTheirSpritesInTheirWindow(string scene, Type blinker)
     {
-        using var game = new Game(14);
-        game.LogIn();
-        game.Do("click DashboardNav." + scene);
+        using var game = Game.Entered(scene, 14);
         var b = (Component)EngineLoop.Components.First(c => c.GetType() == blinker);
         var seen = new HashSet<Sprite>();
         for (int i = 0; i < 40; i++)

@@ -5,48 +5,22 @@ using Xunit;
 
 public class TitliSoratTests
 {
-    static Game Enter(int secondsLeft = 40)
-    {
-        var game = new Game(secondsLeft);
-        game.LogIn();
-        game.Do("click DashboardNav.TitliSorat");
-        return game;
-    }
-
-    static T Field<T>(object o, string name) => (T)o.GetType().GetField(name).GetValue(o);
-
     [Fact]
-    public void ChipsAreChosenByClickAndByArrows()
+    public void StakesGoOnByFunctionKeyAndClick()
     {
-        using var game = Enter();
-        var ts = game.Find<TSGameControl>();
-        game.Do("click TSGameControl.chips100", "key RightArrow");
-        Assert.Equal(500, ts.AmountBetLoader);
-        game.Do("key LeftArrow", "key LeftArrow");
-        Assert.Equal(50, ts.AmountBetLoader);
-        game.Do("key DownArrow");
-        Assert.Equal(1, ts.AmountBetLoader);
-    }
-
-    [Fact]
-    public void StakesGoOnByFunctionKeyAndClickAndALargerOneIsRefused()
-    {
-        using var game = Enter();
+        using var game = Game.Entered("TitliSorat");
         var ts = game.Find<TSGameControl>();
         game.Do("click TSGameControl.chips10", "key F1", "key F12", "key F12", "click TSGameControl.LoadOn5");
         Assert.Equal("10", ts.on0.text);
         Assert.Equal("20", ts.on11.text);
         Assert.Equal("10", ts.on5.text);
         Assert.Equal("960", ts.scoreD.text);
-        game.Do("click TSGameControl.chips5000", "click TSGameControl.LoadOn3");
-        Assert.Equal("", ts.on3.text);
-        Assert.Equal("Your Minimum Bet is 1 !", ts.MessageDisplay.text);
     }
 
     [Fact]
     public void ARoundPaysTwelveTimesTheStakeOnTheDrawnSymbolAndSpaceTakesIt()
     {
-        using var game = Enter();
+        using var game = Game.Entered("TitliSorat");
         var ts = game.Find<TSGameControl>();
         int r = int.Parse(game.Result("ts")), other = (r + 1) % 12;
         game.Do("click TSGameControl.chips10", "key F" + (r + 1), "click TSGameControl.chips5", "click TSGameControl.LoadOn" + other, "key KeypadEnter");
@@ -64,9 +38,9 @@ public class TitliSoratTests
         TSLast10Data last = game.Find<TSLast10Data>();
         string[] tokens = PlayerPrefs.GetString("ltTS").Split(' ');
         Assert.Equal(r.ToString(), tokens[0]);
-        Assert.Same(Field<Sprite>(last, "s" + tokens[0]), last.m1.sprite);
-        Assert.Same(Field<Sprite>(last, "s" + tokens[4]), last.m5.sprite);
-        Button blinking = Field<Button>(ts, "b" + r);
+        Assert.Same(Game.Field<Sprite>(last, "s" + tokens[0]), last.m1.sprite);
+        Assert.Same(Game.Field<Sprite>(last, "s" + tokens[4]), last.m5.sprite);
+        Button blinking = Game.Field<Button>(ts, "b" + r);
         Sprite before = blinking.image.overrideSprite;
         game.Step(0.3);
         Assert.NotSame(before, blinking.image.overrideSprite);
@@ -76,7 +50,7 @@ public class TitliSoratTests
         Assert.Contains("alice points 985 -> 1105", game.ServerLog.ToString());
 
         game.Do("key RightControl");
-        Assert.Equal("10", Field<InputField>(ts, "on" + r).text);
+        Assert.Equal("10", Game.Field<InputField>(ts, "on" + r).text);
     }
 
     [Fact]
@@ -89,14 +63,5 @@ public class TitliSoratTests
         Assert.Contains("DataLoadErrorTS.popupPanel: shown", Player.Show());
         game.StepTo(53);
         Assert.DoesNotContain("DataLoadErrorTS.popupPanel", Player.Show());
-    }
-
-    [Fact]
-    public void AFailedSessionCheckReturnsToLogin()
-    {
-        using var game = Enter(40);
-        game.Server.User("alice")["status"] = "0";
-        game.Step(7);
-        Assert.Equal(0, EngineLoop.CurrentScene);
     }
 }

@@ -22,6 +22,7 @@ public sealed class GameServer : IDisposable
     readonly Dictionary<string, Dictionary<string, string>> users = new Dictionary<string, Dictionary<string, string>>();
     readonly Dictionary<(string game, long round), Dictionary<string, string>> rounds = new Dictionary<(string, long), Dictionary<string, string>>();
     readonly Random random = new Random();
+    readonly List<string> drawn = new List<string>();
 
     // The server's clock: real time unless set.
     public DateTimeOffset? Now;
@@ -65,6 +66,8 @@ public sealed class GameServer : IDisposable
         lock (users)
         {
             (status, reply, change) = Handle(context.Request.HttpMethod, path, body);
+            if (drawn.Count > 0) change = string.Join(", ", drawn);
+            drawn.Clear();
         }
         lock (Log) Log.WriteLine($"{context.Request.HttpMethod} {path} {status}" + (change == null ? "" : ": " + change));
         byte[] bytes = Encoding.UTF8.GetBytes(reply);
@@ -101,6 +104,7 @@ public sealed class GameServer : IDisposable
                 [game == "ts" ? "sphere_angle" : "ball_angle"] = random.Next(360).ToString(),
                 ["game_result"] = game == "r" && n == 37 ? "00" : n.ToString(),
             };
+            drawn.Add($"game_{game} round {round} drawn {r["game_result"]}");
         }
         return r;
     }

@@ -126,7 +126,7 @@ public static class Player
         EngineLoop.Open(0);
     }
 
-    static Component Named(string typeName)
+    public static Component Named(string typeName)
     {
         Component c = EngineLoop.Components.FirstOrDefault(x => x.GetType().Name == typeName);
         if (c == null) Debug.Log("no " + typeName + " in this scene");
