@@ -219,7 +219,13 @@ public static class Player
             // down and up, a scene loads.
             if (EngineLoop.Now < readAt || !commands.TryTake(out string line)) continue;
             if (line == null) Application.Quit();
-            else readAt = EngineLoop.Now + Math.Max(0.06, Command(line));
+            else
+            {
+                double wait = 0;
+                try { wait = Command(line); }
+                catch (Exception e) { Debug.Log("cannot do " + line + ": " + (e.InnerException ?? e).Message); }
+                readAt = EngineLoop.Now + Math.Max(0.06, wait);
+            }
         }
     }
 }
