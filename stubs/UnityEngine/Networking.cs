@@ -84,8 +84,7 @@ namespace UnityEngine.Networking
     public class AsyncOperation : IPending
     {
         internal Task task;
-        public bool isDone => task.IsCompleted;
-        bool IPending.Done => isDone;
+        bool IPending.Done => task.IsCompleted;
     }
 
     public class DownloadHandler

@@ -16,7 +16,7 @@ namespace UnityEngine
 
     public enum KeyCode
     {
-        None, Backspace, Tab, Return, Escape, Space,
+        Backspace, Tab, Return, Escape, Space,
         Alpha0, Alpha1, Alpha2, Alpha3, Alpha4, Alpha5, Alpha6, Alpha7, Alpha8, Alpha9,
         Keypad0, Keypad1, Keypad2, Keypad3, Keypad4, Keypad5, Keypad6, Keypad7, Keypad8, Keypad9, KeypadEnter,
         UpArrow, DownArrow, RightArrow, LeftArrow,
@@ -62,7 +62,6 @@ namespace UnityEngine
             name.Length == 1 && char.IsDigit(name[0]) ? KeyCode.Alpha0 + (name[0] - '0') : names[name];
 
         public static bool GetKeyDown(KeyCode key) => down.Contains(key);
-        public static bool GetKey(KeyCode key) => down.Contains(key);
         public static bool GetKeyUp(KeyCode key) => up.Contains(key);
         public static bool GetKeyDown(string name) => GetKeyDown(Named(name));
         public static bool GetKeyUp(string name) => GetKeyUp(Named(name));
@@ -98,7 +97,7 @@ namespace UnityEngine
         public static int sleepTimeout;
     }
 
-    public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }
+    public enum NetworkReachability { NotReachable, ReachableViaLocalAreaNetwork }
 
     public static class Application
     {
@@ -145,8 +144,6 @@ namespace UnityEngine
         internal float x, y, z;
 
         public static Quaternion Euler(float x, float y, float z) => new Quaternion { x = x % 360, y = y % 360, z = z % 360 };
-
-        public override string ToString() => $"({x}, {y}, {z})";
     }
 
     public struct Vector2
@@ -180,7 +177,7 @@ namespace UnityEngine
 
     public class AudioClip : Object
     {
-        public float length;
+        internal float length;
 
         // Seconds of sound in a PCM WAV file: the data chunk's size over the bytes per second.
         internal static float WavLength(byte[] wav)
