@@ -122,11 +122,10 @@ public sealed class GameServer : IDisposable
 
         if ((m = Regex.Match(route, "^([^/]+)/login$")).Success)
             return (200, Json("user", users.TryGetValue(m.Groups[1].Value, out var u) ? new[] { Pick(u, UserFields) } : new Dictionary<string, string>[0]), null);
-        if ((m = Regex.Match(route, "^users/(.+)-([^-/]+)/on_status$")).Success && users.ContainsKey(m.Groups[1].Value))
-            return (200, "", Set(m.Groups[1].Value, "status", m.Groups[2].Value));
-        // Like a query that finds no row: an unknown user changes nothing.
-        if ((m = Regex.Match(route, "^users/(addBal/)?([^/]+?)(-[^-/]+)?(/[A-Za-z_]+)?$")).Success && !users.ContainsKey(m.Groups[2].Value))
-            return (200, Json("user", new Dictionary<string, string>[0]), null);
+        // Like a query that finds no row, a request for an unknown user changes nothing.
+        var noRow = (200, Json("user", new Dictionary<string, string>[0]), (string)null);
+        if ((m = Regex.Match(route, "^users/(.+)-([^-/]+)/on_status$")).Success)
+            return users.ContainsKey(m.Groups[1].Value) ? (200, "", Set(m.Groups[1].Value, "status", m.Groups[2].Value)) : noRow;
         if ((m = Regex.Match(route, "^([^/]+)/(timer|lt_r|lt_ft|lt_ts)$")).Success)
         {
             if (m.Groups[2].Value == "timer") return (200, (60 - Unix % 60).ToString(), null);
@@ -137,11 +136,13 @@ public sealed class GameServer : IDisposable
         {
             JsonElement b = JsonDocument.Parse(body).RootElement;
             string name = m.Groups[1].Value;
+            if (!users.ContainsKey(name)) return noRow;
             return (200, "", Set(name, "points", Sum(b.GetProperty("Bal").GetString(), b.GetProperty("tempBal").GetString())) + ", " + Set(name, "tempBal", "0"));
         }
         if (!(m = Regex.Match(route, "^users/([^/]+)/([A-Za-z_]+)$")).Success)
             return (404, "", null);
         string user = m.Groups[1].Value, action = m.Groups[2].Value;
+        if (!users.ContainsKey(user)) return noRow;
         switch (action)
         {
             case "off_status":
