@@ -51,7 +51,9 @@ public sealed class GameServer : IDisposable
                 try { context = listener.GetContext(); }
                 catch (HttpListenerException) { return; }
                 catch (ObjectDisposedException) { return; }
-                Serve(context);
+                // A reply cut off by the client leaving or by Dispose is dropped.
+                try { Serve(context); }
+                catch (Exception e) when (e is ObjectDisposedException || e is HttpListenerException || e is IOException) { }
             }
         }) { IsBackground = true }.Start();
     }
