@@ -73,11 +73,16 @@ public sealed class Game : IDisposable
         Step(Frame * 2);
     }
 
-    // The server's result for the current round of a game (r, ft or ts).
+    // The server's result for the current round of a game (r, ft or ts), asked for with the
+    // server's clock at the round's close, once it is out; the requests in flight go first.
     public string Result(string game)
     {
+        UnityEngine.Networking.Web.WaitAll();
+        DateTimeOffset now = Server.Now.Value;
+        Server.Now = DateTimeOffset.FromUnixTimeSeconds(now.ToUnixTimeSeconds() / 60 * 60 + 50);
         using var client = new HttpClient();
         string json = client.GetStringAsync(UnityEngine.Networking.Web.Server + "/restTesting/public/game_data.php/api/t/game_" + game).Result;
+        Server.Now = now;
         return JsonDocument.Parse(json).RootElement.GetProperty("game")[0].GetProperty("game_result").GetString();
     }
 

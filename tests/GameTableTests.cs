@@ -38,6 +38,24 @@ public class GameTableTests
         Assert.Equal(message, Game.Field<InputField>(table, "MessageDisplay").text);
     }
 
+    // Entered in a round's first seconds, before its betting opens, a game stakes in that round
+    // and is paid at the next round's 54, in its own scene.
+    [Theory]
+    [InlineData("Roulette", "RGameControl", "r", 2, "360")]
+    [InlineData("FunTarget", "FTGameControl", "ft", 3, "100")]
+    [InlineData("TitliSorat", "TSGameControl", "ts", 4, "120")]
+    public void AGameEnteredBeforeBettingOpensIsPaidThatRoundsWin(string scene, string control, string code, int index, string win)
+    {
+        using var game = Game.Entered(scene, 57);
+        Component table = Player.Named(control);
+        string r = game.Result(code);
+        game.StepTo(50);
+        game.Do($"click {control}.chips10", $"click {control}.LoadOn{r}", "key KeypadEnter");
+        game.StepTo(53);
+        Assert.Equal(index, EngineLoop.CurrentScene);
+        Assert.Equal(win, Game.Field<InputField>(table, "winnerD").text);
+    }
+
     [Theory]
     [InlineData("Roulette")]
     [InlineData("TitliSorat")]

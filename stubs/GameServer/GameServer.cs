@@ -1,7 +1,8 @@
 // Stand-in for the game server (not to be had here): the REST API that the game's scripts call,
 // kept in memory and served on 127.0.0.1 at the port of the setting GAME_SERVER. Users come from
 // users.json; rounds are 60 s long, and each game's result for a round is drawn at random the
-// first time it is asked for and then kept. Every request prints one line with what it changed.
+// first time it is asked for and then kept. A round's result is out once its betting has closed, in
+// its last 10 seconds, and not before. Every request prints one line with what it changed.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -39,6 +40,9 @@ public sealed class GameServer : IDisposable
     public Dictionary<string, string> User(string name) => users[name];
 
     long Unix => (Now ?? DateTimeOffset.UtcNow).ToUnixTimeSeconds();
+
+    // The latest round whose result is out.
+    long Out => (Unix + 10) / 60 - 1;
 
     public void Start()
     {
@@ -118,7 +122,7 @@ public sealed class GameServer : IDisposable
         if (path == "/testing1/version.txt") return (200, Version, null);
         if (path == "/testing1/zeroAdd.php") return (200, "", null);
         if ((m = Regex.Match(path, "^/restTesting/public/game_data.php/api/([^/]+)/game_(r|ft|ts)$")).Success)
-            return (200, Json("game", new[] { Round(m.Groups[2].Value, Unix / 60) }), null);
+            return (200, Json("game", new[] { Round(m.Groups[2].Value, Out) }), null);
         if (!path.StartsWith(Api)) return (404, "", null);
         string route = path.Substring(Api.Length);
 
@@ -132,7 +136,7 @@ public sealed class GameServer : IDisposable
         {
             if (m.Groups[2].Value == "timer") return (200, (60 - Unix % 60).ToString(), null);
             string game = m.Groups[2].Value.Substring(3);
-            return (200, Json("last", Enumerable.Range(0, 5).Select(i => Pick(Round(game, Unix / 60 - i), "game_result", "game_id"))), null);
+            return (200, Json("last", Enumerable.Range(0, 5).Select(i => Pick(Round(game, Out - i), "game_result", "game_id"))), null);
         }
         if ((m = Regex.Match(route, "^users/addBal/([^/]+)$")).Success && method == "POST")
         {

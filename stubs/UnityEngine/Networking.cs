@@ -63,7 +63,7 @@ namespace UnityEngine.Networking
         }
 
         // Waits for every request in flight: the loop stepped from code does this before each frame.
-        internal static void WaitAll()
+        public static void WaitAll()
         {
             Task[] tasks;
             lock (inFlight)
