@@ -104,5 +104,12 @@ public class RouletteTests
         Assert.Equal(1f, oma.btn6.colors.normalColor.a);
         game.Do("exit OnMouseBtn21");
         Assert.Equal(0f, oma.btn6.colors.normalColor.a);
+        // A hint with cells of its own lights the board's.
+        var r = game.Find<RGameControl>();
+        game.Do("enter OnMouseRed");
+        Assert.Equal(1f, r.b1.colors.normalColor.a);
+        Assert.Equal(1f, r.b3.colors.normalColor.a);
+        game.Do("exit OnMouseRed");
+        Assert.Equal(0f, r.b1.colors.normalColor.a);
     }
 }

@@ -125,10 +125,8 @@ public class SmallComponentTests
         using var game = new Game();
         game.LogIn();
         var spinner = game.Find<LoadingSpinner>();
+        float angle = spinner.rotAngle;
         game.Step(0.2);
-        Assert.Equal(0f, spinner.rotAngle);
-        spinner.loading = true;
-        game.Step(0.2);
-        Assert.Equal(60f, spinner.rotAngle, 2);
+        Assert.Equal(60f, spinner.rotAngle - angle, 2);
     }
 }

@@ -41,6 +41,7 @@ public static class Player
                 s.Objects.Add(O(typeof(HowverEffect)));
                 s.Objects.Add(O(typeof(OnHover4), typeof(Button), typeof(Image)));
                 s.Objects.Add(O(typeof(LoadingSpinner)));
+                s.Values["LoadingSpinner.loading"] = true;
                 s.Objects.Add(O(typeof(TestingViewPrefs)));
                 s.Objects.Add(O(typeof(ChangeImageOnHover)));
                 s.Objects.Add(O(typeof(NewBehaviourScript)));
@@ -67,7 +68,8 @@ public static class Player
                 // the hover hints alike.
                 Same(s, typeof(ResultBlinkR), "b", typeof(RGameControl), "b");
                 Same(s, typeof(MaskButtons), "b", typeof(RGameControl), "b");
-                Same(s, typeof(OnMouseAll), "btn", typeof(RGameControl), "b");
+                foreach (Type t in game.GetTypes().Where(t => t.Name.StartsWith("OnMouse")))
+                    Same(s, t, "btn", typeof(RGameControl), "b");
                 break;
             case 3:
                 s.Objects.Add(O(typeof(FTGameControl)));

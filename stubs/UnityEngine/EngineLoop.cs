@@ -18,6 +18,8 @@ namespace UnityEngine
     {
         public List<Type[]> Objects = new List<Type[]>();
         public Dictionary<string, string> Links = new Dictionary<string, string>();
+        // Plain values that the scene file gives fields ("Component.field").
+        public Dictionary<string, object> Values = new Dictionary<string, object>();
     }
 
     public static class EngineLoop
@@ -81,9 +83,10 @@ namespace UnityEngine
         {
             foreach (FieldInfo f in c.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
             {
+                string key = c.GetType().Name + "." + f.Name;
+                if (spec.Values.TryGetValue(key, out object given)) f.SetValue(c, given);
                 if (!(f.IsPublic || f.IsDefined(typeof(SerializeField))) || !typeof(Object).IsAssignableFrom(f.FieldType) || f.GetValue(c) != null)
                     continue;
-                string key = c.GetType().Name + "." + f.Name;
                 object value;
                 if (spec.Links.TryGetValue(key, out string source))
                     value = source == null ? null : Linked(source, made);
