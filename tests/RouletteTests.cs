@@ -21,6 +21,17 @@ public class RouletteTests
     }
 
     [Fact]
+    public void AnOutsideOrSplitStakeThatTheBalanceCannotCoverPutsNoChipDown()
+    {
+        using var game = Game.Entered("Roulette");
+        var r = game.Find<RGameControl>();
+        game.Do("click RGameControl.chips1000", "click RGameControl.LoadOn17", "click RGameControl.LoadOn_First_12", "click RGameControl.loadOn_238");
+        Assert.Equal("0", r.scoreD.text);
+        Assert.Equal("", r.bc_BF12.text);
+        Assert.Equal("", r.bc_B238c.text);
+    }
+
+    [Fact]
     public void StakesGoOnByKeyboardOnceAPress()
     {
         using var game = Game.Entered("Roulette");
@@ -82,6 +93,26 @@ public class RouletteTests
         PlayerPrefs.SetString("res_r", result);
         game.StepTo(53);
         Assert.Equal(win, r.winnerD.text);
+    }
+
+    // The keyboard cursor: an arrow reaches the spot that it lights, and one Right Shift stakes
+    // once, there.
+    [Theory]
+    [InlineData("cb1", "DownArrow", "cb31c", "b3")]
+    [InlineData("cb4", "DownArrow", "cb32c", "b6")]
+    [InlineData("cb218c", "RightArrow", "cb23", "b23")]
+    [InlineData("cb248c", null, "cb248c", null)]
+    public void TheKeyboardCursorStakesOnTheSpotItLights(string from, string key, string to, string lit)
+    {
+        using var game = Game.Entered("Roulette");
+        var r = game.Find<RGameControl>();
+        r.CurrentBtn = from;
+        if (key != null) game.Do("key " + key);
+        Assert.Equal(to, r.CurrentBtn);
+        if (lit != null) Assert.Equal(1f, Game.Field<Button>(r, lit).colors.normalColor.a);
+        game.Do("key RightShift");
+        Assert.Equal("1", Game.Field<InputField>(r, "bc_B" + to.Substring(2)).text);
+        Assert.Equal("999", r.scoreD.text);
     }
 
     [Fact]

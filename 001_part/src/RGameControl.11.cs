@@ -250,7 +250,7 @@ public partial class RGameControl : MonoBehaviour
             colorVar.normalColor = new Color32(0xF5, 0xF5, 0xF5, 0x00);
             b1_18.colors = colorVar;
         }
-        if (holding19 != 0) {
+        if (holding19_36 != 0) {
             ColorBlock colorVar = b19_36.colors;
             colorVar.normalColor = new Color32(0xF5, 0xF5, 0xF5, 0x00);
             b19_36.colors = colorVar;

@@ -75,7 +75,7 @@ public partial class RGameControl : MonoBehaviour
 
             else if(CurrentBtn == "cb1"){
                 DeActiveBtns();
-                CurrentBtn = "cb31";
+                CurrentBtn = "cb31c";
                 Btn1();
                 Btn2();
                 Btn3();
@@ -108,7 +108,7 @@ public partial class RGameControl : MonoBehaviour
             }
             else if( CurrentBtn =="cb4"){
                 DeActiveBtns();
-                CurrentBtn = "cb32";
+                CurrentBtn = "cb32c";
                 Btn6();Btn5();Btn4();
             }
 
@@ -427,6 +427,11 @@ public partial class RGameControl : MonoBehaviour
                 DeActiveBtns();
                 CurrentBtn = "cb257c";
                 Btn35();
+                Btn34();
+            }
+            else if(CurrentBtn == "cb257c"){
+                DeActiveBtns();
+                CurrentBtn = "cb34";
                 Btn34();
             }
             else if(CurrentBtn == "cb34"){
@@ -1051,7 +1056,7 @@ public partial class RGameControl : MonoBehaviour
                 CurrentBtn = "cb66c";
                 Btn16();Btn17();Btn18();Btn19();Btn20();Btn21();
             }
-            else if(CurrentBtn == "cb67c"){
+            else if(CurrentBtn == "cb66c"){
                 DeActiveBtns();
                 CurrentBtn = "cb37c";
                 Btn19();Btn20();Btn21();
@@ -1273,7 +1278,7 @@ public partial class RGameControl : MonoBehaviour
                 CurrentBtn = "cb216c";
                 Btn14();Btn17();
             }
-            else if(CurrentBtn == "cb216"){
+            else if(CurrentBtn == "cb216c"){
                 DeActiveBtns();
                 CurrentBtn = "cb17";
                 Btn17();
@@ -1295,7 +1300,7 @@ public partial class RGameControl : MonoBehaviour
             }
             else if(CurrentBtn == "cb218c"){
                 DeActiveBtns();
-                CurrentBtn = "cb23c";
+                CurrentBtn = "cb23";
                 Btn23();
             }
             else if(CurrentBtn == "cb23"){
@@ -1341,7 +1346,7 @@ public partial class RGameControl : MonoBehaviour
             else if(CurrentBtn == "cb35"){
                 DeActiveBtns();
                 CurrentBtn ="cb2_35";
-                Btn2();Btn5();Btn8();Btn11();Btn14();Btn17();Btn20();Btn23();Btn26();Btn29();Btn33();Btn35();
+                Btn2();Btn5();Btn8();Btn11();Btn14();Btn17();Btn20();Btn23();Btn26();Btn29();Btn32();Btn35();
                 Btn2_35();
             }
 
@@ -1801,7 +1806,7 @@ public partial class RGameControl : MonoBehaviour
             }
             
 
-            else if(CurrentBtn == "cb2_35c"){
+            else if(CurrentBtn == "cb2_35"){
                 DeActiveBtns();
                 CurrentBtn = "cb35";
                 Btn35();
@@ -2267,7 +2272,7 @@ public partial class RGameControl : MonoBehaviour
                 Btn1();Btn4();
             }
 
-            else if(CurrentBtn == "cb233c"){
+            else if(CurrentBtn == "cb223c"){
                 DeActiveBtns();
                 CurrentBtn = "cb1";
                 Btn1();
@@ -2343,7 +2348,7 @@ public partial class RGameControl : MonoBehaviour
                 CurrentBtn ="cb227c";
                 Btn13();Btn16();
             }
-            else if(CurrentBtn =="cb65c"){
+            else if(CurrentBtn =="cb227c"){
                 DeActiveBtns();
                 CurrentBtn ="cb416c";
                 Btn13();Btn14();Btn16();Btn17();

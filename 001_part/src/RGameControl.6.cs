@@ -213,13 +213,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        holdingF12 = holdingF12 + AmountBetLoader;
-        holdingF12t = holdingF12;        
-        bc_BF12.interactable = true;
-        bc_BF12.text = holdingF12t.ToString();
        
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
        {
+        holdingF12 = holdingF12 + AmountBetLoader;
+        holdingF12t = holdingF12;
+        bc_BF12.interactable = true;
+        bc_BF12.text = holdingF12t.ToString();
             
         AmountBetLoader = AmountBetLoader / 12;
                         LoadOn1t();
@@ -245,13 +245,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
+       
+        if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
+        {
         holdingS12 = holdingS12 + AmountBetLoader;
         holdingS12t = holdingS12;
         bc_BS12.interactable = true;
         bc_BS12.text = holdingS12t.ToString();
-       
-        if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
-        {
             
         AmountBetLoader = AmountBetLoader / 12;
                         LoadOn13t();
@@ -277,13 +277,13 @@ public partial class RGameControl : MonoBehaviour
 
         double tenton = AmountBetLoader;
 
+
+        if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
+        {
         holdingT12 = holdingT12 + AmountBetLoader;
         holdingT12t = holdingT12;
         bc_BT12.interactable = true;
         bc_BT12.text = holdingT12t.ToString();
-
-        if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
-        {
             
         AmountBetLoader = AmountBetLoader / 12;
                         LoadOn25t();
@@ -309,14 +309,14 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        holding3_36 = holding3_36 + AmountBetLoader;
-        holding3_36t = holding3_36;
-        bc_B3_36.interactable = true;
-        bc_B3_36.text = holding3_36t.ToString();
         
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            holding3_36 = holding3_36 + AmountBetLoader;
+            holding3_36t = holding3_36;
+            bc_B3_36.interactable = true;
+            bc_B3_36.text = holding3_36t.ToString();
             AmountBetLoader = AmountBetLoader / 12;
             LoadOn3t();
             LoadOn6t();
@@ -337,14 +337,14 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        holding2_35 = holding2_35 + AmountBetLoader;
-        holding2_35t = holding2_35;
-        bc_B2_35.interactable = true;
-        bc_B2_35.text = holding2_35t.ToString();
         
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            holding2_35 = holding2_35 + AmountBetLoader;
+            holding2_35t = holding2_35;
+            bc_B2_35.interactable = true;
+            bc_B2_35.text = holding2_35t.ToString();
             AmountBetLoader = AmountBetLoader / 12;
             LoadOn2t();
             LoadOn5t();
@@ -366,14 +366,14 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        holding1_34 = holding1_34 + AmountBetLoader;
-        holding1_34t = holding1_34;
-        bc_B1_34.interactable = true;
-        bc_B1_34.text = holding1_34t.ToString();
         
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            holding1_34 = holding1_34 + AmountBetLoader;
+            holding1_34t = holding1_34;
+            bc_B1_34.interactable = true;
+            bc_B1_34.text = holding1_34t.ToString();
             AmountBetLoader = AmountBetLoader / 12;
             LoadOn1t();
             LoadOn4t();
@@ -396,12 +396,12 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
+        if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
+        {
         holding1_18 = holding1_18 + AmountBetLoader;
         holding1_18t = holding1_18;
         bc_B1_18.interactable = true;
         bc_B1_18.text = holding1_18t.ToString();
-        if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
-        {
            
         AmountBetLoader = AmountBetLoader / 18;
                         LoadOn1t();
@@ -432,13 +432,13 @@ public partial class RGameControl : MonoBehaviour
 
         double tenton = AmountBetLoader;
 
-        holding19_36 = holding19_36 + AmountBetLoader;
-        holding19_36t = holding19_36;
-        bc_B19_36.interactable = true;
-        bc_B19_36.text = holding19_36t.ToString();
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            holding19_36 = holding19_36 + AmountBetLoader;
+            holding19_36t = holding19_36;
+            bc_B19_36.interactable = true;
+            bc_B19_36.text = holding19_36t.ToString();
             AmountBetLoader = AmountBetLoader / 18;
             LoadOn19t(); LoadOn20t();
             LoadOn21t();
@@ -466,13 +466,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
+
+        if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
+        {
         holdingEven = holdingEven + AmountBetLoader;
         holdingEvent = holdingEven;
         bc_BEven.interactable = true;
-
         bc_BEven.text = holdingEvent.ToString();
-        if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
-        {
             
         AmountBetLoader = AmountBetLoader / 18;
                         LoadOn2t();
@@ -502,13 +502,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        holdingOdd = holdingOdd + AmountBetLoader;
-        holdingOddt = holdingOdd;
-        bc_BOdd.interactable = true;
-        bc_BOdd.text = holdingOddt.ToString();
        
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            holdingOdd = holdingOdd + AmountBetLoader;
+            holdingOddt = holdingOdd;
+            bc_BOdd.interactable = true;
+            bc_BOdd.text = holdingOddt.ToString();
             AmountBetLoader = AmountBetLoader / 18;
             LoadOn1t();
             LoadOn3t();
@@ -537,13 +537,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
+       
+        if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
+        {            
         holdingRed = holdingRed + AmountBetLoader;
         holdingRedt = holdingRed;
         bc_BRed.interactable = true;
         bc_BRed.text = holdingRedt.ToString();
-       
-        if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
-        {            
         AmountBetLoader = AmountBetLoader / 18;
                         LoadOn1t();
                         LoadOn3t();
@@ -573,12 +573,12 @@ public partial class RGameControl : MonoBehaviour
        
         double tenton = AmountBetLoader;
 
+        if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
+        {
         holdingBlack = holdingBlack + AmountBetLoader;
         holdingBlackt = holdingBlack;
         bc_BBlack.interactable = true;
         bc_BBlack.text = holdingBlackt.ToString();
-        if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
-        {
             
         AmountBetLoader = AmountBetLoader / 18;
                         LoadOn2t();
@@ -611,14 +611,14 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B61c = h_B61c + AmountBetLoader;
-        bc_B61c.interactable = true;
-        bc_B61c.text = h_B61c.ToString();
         CurrentBtn = "cb61c";
        
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B61c = h_B61c + AmountBetLoader;
+            bc_B61c.interactable = true;
+            bc_B61c.text = h_B61c.ToString();
             AmountBetLoader = AmountBetLoader / 6;
             LoadOn1t();
             LoadOn2t();
@@ -633,13 +633,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B62c = h_B62c + AmountBetLoader;
-        bc_B62c.interactable = true;
-        bc_B62c.text = h_B62c.ToString();
         CurrentBtn = "cb62c";
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B62c = h_B62c + AmountBetLoader;
+            bc_B62c.interactable = true;
+            bc_B62c.text = h_B62c.ToString();
             AmountBetLoader = AmountBetLoader / 6;
             LoadOn4t();
             LoadOn5t();
@@ -654,12 +654,12 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B63c = h_B63c + AmountBetLoader;
-        bc_B63c.interactable = true;
-        bc_B63c.text = h_B63c.ToString();
         CurrentBtn = "cb63c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B63c = h_B63c + AmountBetLoader;
+            bc_B63c.interactable = true;
+            bc_B63c.text = h_B63c.ToString();
             AmountBetLoader = AmountBetLoader / 6;
             LoadOn7t();
             LoadOn8t();
@@ -674,12 +674,12 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B64c = h_B64c + AmountBetLoader;
-        bc_B64c.interactable = true;
-        bc_B64c.text = h_B64c.ToString();
         CurrentBtn = "cb64c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B64c = h_B64c + AmountBetLoader;
+            bc_B64c.interactable = true;
+            bc_B64c.text = h_B64c.ToString();
             AmountBetLoader = AmountBetLoader / 6;
             LoadOn10t();
             LoadOn11t();
@@ -694,13 +694,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B65c = h_B65c + AmountBetLoader;
-        bc_B65c.interactable = true;
-        bc_B65c.text = h_B65c.ToString();
         CurrentBtn = "cb65c";
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B65c = h_B65c + AmountBetLoader;
+            bc_B65c.interactable = true;
+            bc_B65c.text = h_B65c.ToString();
             AmountBetLoader = AmountBetLoader / 6;
             LoadOn13t();
             LoadOn14t();
@@ -715,12 +715,12 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B66c = h_B66c + AmountBetLoader;
-        bc_B66c.interactable = true;
-        bc_B66c.text = h_B66c.ToString();
         CurrentBtn = "cb66c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B66c = h_B66c + AmountBetLoader;
+            bc_B66c.interactable = true;
+            bc_B66c.text = h_B66c.ToString();
            
             AmountBetLoader = AmountBetLoader / 6;
             LoadOn16t();
@@ -735,12 +735,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_67()
     {
         double tenton = AmountBetLoader;
-        h_B67c = h_B67c + AmountBetLoader;
-        bc_B67c.interactable = true;
-        bc_B67c.text = h_B67c.ToString();
         CurrentBtn = "cb67c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B67c = h_B67c + AmountBetLoader;
+            bc_B67c.interactable = true;
+            bc_B67c.text = h_B67c.ToString();
             AmountBetLoader = AmountBetLoader / 6;
             LoadOn19t();
             LoadOn20t();
@@ -755,12 +755,12 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B68c = h_B68c + AmountBetLoader;
-        bc_B68c.interactable = true;
-        bc_B68c.text = h_B68c.ToString();
         CurrentBtn = "cb68c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B68c = h_B68c + AmountBetLoader;
+            bc_B68c.interactable = true;
+            bc_B68c.text = h_B68c.ToString();
             AmountBetLoader = AmountBetLoader / 6;
             LoadOn22t();
             LoadOn23t();
@@ -775,13 +775,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B69c = h_B69c + AmountBetLoader;
-        bc_B69c.interactable = true;
-        bc_B69c.text = h_B69c.ToString();
         CurrentBtn = "cb69c";
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B69c = h_B69c + AmountBetLoader;
+            bc_B69c.interactable = true;
+            bc_B69c.text = h_B69c.ToString();
             AmountBetLoader = AmountBetLoader / 6;
             LoadOn25t();
             LoadOn26t();
@@ -796,13 +796,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B610c = h_B610c + AmountBetLoader;
-        bc_B610c.interactable = true;
-        bc_B610c.text = h_B610c.ToString();
         CurrentBtn = "cb610c";
       
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B610c = h_B610c + AmountBetLoader;
+            bc_B610c.interactable = true;
+            bc_B610c.text = h_B610c.ToString();
             AmountBetLoader = AmountBetLoader / 6;
             LoadOn28t();
             LoadOn29t();
@@ -817,13 +817,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B611c = h_B611c + AmountBetLoader;
-        bc_B611c.interactable = true;
-        bc_B611c.text = h_B611c.ToString();
         CurrentBtn = "cb611c";
        
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B611c = h_B611c + AmountBetLoader;
+            bc_B611c.interactable = true;
+            bc_B611c.text = h_B611c.ToString();
             AmountBetLoader = AmountBetLoader / 6;
             LoadOn31t();
             LoadOn32t();
@@ -842,13 +842,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B41c = h_B41c + AmountBetLoader;
-        bc_B41c.interactable = true;
-        bc_B41c.text = h_B41c.ToString();
         CurrentBtn = "cb41c";
         
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B41c = h_B41c + AmountBetLoader;
+            bc_B41c.interactable = true;
+            bc_B41c.text = h_B41c.ToString();
             AmountBetLoader = AmountBetLoader / 4;
             LoadOn3t();
             LoadOn6t();
@@ -861,13 +861,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B42c = h_B42c + AmountBetLoader;
-        bc_B42c.interactable = true;
-        bc_B42c.text = h_B42c.ToString();
         CurrentBtn = "cb42c";
         
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B42c = h_B42c + AmountBetLoader;
+            bc_B42c.interactable = true;
+            bc_B42c.text = h_B42c.ToString();
            
             AmountBetLoader = AmountBetLoader / 4;
             LoadOn6t();
@@ -882,13 +882,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B43c = h_B43c + AmountBetLoader;
-        bc_B43c.interactable = true;
-        bc_B43c.text = h_B43c.ToString();
         CurrentBtn = "cb43c";
        
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         { 
+            h_B43c = h_B43c + AmountBetLoader;
+            bc_B43c.interactable = true;
+            bc_B43c.text = h_B43c.ToString();
             AmountBetLoader = AmountBetLoader / 4;
             LoadOn9t();
             LoadOn8t();
@@ -901,13 +901,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B44c = h_B44c + AmountBetLoader;
-        bc_B44c.interactable = true;
-        bc_B44c.text = h_B44c.ToString();
         CurrentBtn = "cb44c";
        
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {           
+        h_B44c = h_B44c + AmountBetLoader;
+        bc_B44c.interactable = true;
+        bc_B44c.text = h_B44c.ToString();
         AmountBetLoader = AmountBetLoader / 4;
             LoadOn11t();
             LoadOn12t();
@@ -920,13 +920,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B45c = h_B45c + AmountBetLoader;
-        bc_B45c.interactable = true;
-        bc_B45c.text = h_B45c.ToString();
          CurrentBtn = "cb45c";
        
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {           
+        h_B45c = h_B45c + AmountBetLoader;
+        bc_B45c.interactable = true;
+        bc_B45c.text = h_B45c.ToString();
         AmountBetLoader = AmountBetLoader / 4;
                 LoadOn14t();
                 LoadOn15t();      
@@ -939,13 +939,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B46c = h_B46c + AmountBetLoader;
-        bc_B46c.interactable = true;
-        bc_B46c.text = h_B46c.ToString();
         CurrentBtn = "cb46c";
         
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+        h_B46c = h_B46c + AmountBetLoader;
+        bc_B46c.interactable = true;
+        bc_B46c.text = h_B46c.ToString();
            
         AmountBetLoader = AmountBetLoader / 4;
             LoadOn17t();
@@ -959,13 +959,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B47c = h_B47c + AmountBetLoader;
-        bc_B47c.interactable = true;
-        bc_B47c.text = h_B47c.ToString();
         CurrentBtn = "cb47c";
        
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         { 
+        h_B47c = h_B47c + AmountBetLoader;
+        bc_B47c.interactable = true;
+        bc_B47c.text = h_B47c.ToString();
         AmountBetLoader = AmountBetLoader / 4;
             LoadOn20t();
             LoadOn21t();
@@ -978,13 +978,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B48c = h_B48c + AmountBetLoader;
-        bc_B48c.interactable = true;
-        bc_B48c.text = h_B48c.ToString();
         CurrentBtn = "cb48c";
         
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         { 
+        h_B48c = h_B48c + AmountBetLoader;
+        bc_B48c.interactable = true;
+        bc_B48c.text = h_B48c.ToString();
         AmountBetLoader = AmountBetLoader / 4;
                 LoadOn23t();
                 LoadOn24t();
@@ -997,13 +997,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B49c = h_B49c + AmountBetLoader;
-        bc_B49c.interactable = true;
-        bc_B49c.text = h_B49c.ToString();
         CurrentBtn = "cb49c";
         
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         { 
+        h_B49c = h_B49c + AmountBetLoader;
+        bc_B49c.interactable = true;
+        bc_B49c.text = h_B49c.ToString();
         AmountBetLoader = AmountBetLoader / 4;
             LoadOn27t();
             LoadOn26t();
@@ -1016,13 +1016,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
         
-        h_B410c = h_B410c + AmountBetLoader;
-        bc_B410c.interactable = true;
-        bc_B410c.text = h_B410c.ToString();
         CurrentBtn = "cb410c";
         
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {           
+        h_B410c = h_B410c + AmountBetLoader;
+        bc_B410c.interactable = true;
+        bc_B410c.text = h_B410c.ToString();
         AmountBetLoader = AmountBetLoader / 4;
             LoadOn29t();
             LoadOn30t();
@@ -1035,13 +1035,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B411c = h_B411c + AmountBetLoader;
-        bc_B411c.interactable = true;
-        bc_B411c.text = h_B411c.ToString();
         CurrentBtn = "cb411c";
         
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         { 
+        h_B411c = h_B411c + AmountBetLoader;
+        bc_B411c.interactable = true;
+        bc_B411c.text = h_B411c.ToString();
         AmountBetLoader = AmountBetLoader / 4;
                 LoadOn32t();
                 LoadOn33t();
@@ -1054,13 +1054,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B412c = h_B412c + AmountBetLoader;
-        bc_B412c.interactable = true;
-        bc_B412c.text = h_B412c.ToString();
         CurrentBtn = "cb412c";
         
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {   
+        h_B412c = h_B412c + AmountBetLoader;
+        bc_B412c.interactable = true;
+        bc_B412c.text = h_B412c.ToString();
         AmountBetLoader = AmountBetLoader / 4;
             LoadOn1t();
             LoadOn2t();
@@ -1074,13 +1074,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B413c = h_B413c + AmountBetLoader;
-        bc_B413c.interactable = true;
-        bc_B413c.text = h_B413c.ToString();
         CurrentBtn = "cb413c";
         
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {           
+        h_B413c = h_B413c + AmountBetLoader;
+        bc_B413c.interactable = true;
+        bc_B413c.text = h_B413c.ToString();
         AmountBetLoader = AmountBetLoader / 4;
                 LoadOn4t();
                 LoadOn5t();
@@ -1093,13 +1093,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B414c = h_B414c + AmountBetLoader;
-        bc_B414c.interactable = true;
-        bc_B414c.text = h_B414c.ToString();
         CurrentBtn = "cb414c";
        
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         { 
+        h_B414c = h_B414c + AmountBetLoader;
+        bc_B414c.interactable = true;
+        bc_B414c.text = h_B414c.ToString();
         AmountBetLoader = AmountBetLoader / 4;
             LoadOn7t();
             LoadOn8t();
@@ -1112,13 +1112,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B415c = h_B415c + AmountBetLoader;
-        bc_B415c.interactable = true;
-        bc_B415c.text = h_B415c.ToString();
         CurrentBtn = "cb415c";
       
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B415c = h_B415c + AmountBetLoader;
+            bc_B415c.interactable = true;
+            bc_B415c.text = h_B415c.ToString();
             AmountBetLoader = AmountBetLoader / 4;
             LoadOn10t();
             LoadOn11t();
@@ -1131,13 +1131,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B416c = h_B416c + AmountBetLoader;
-        bc_B416c.interactable = true;
-        bc_B416c.text = h_B416c.ToString();
         CurrentBtn = "cb416c";
         
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B416c = h_B416c + AmountBetLoader;
+            bc_B416c.interactable = true;
+            bc_B416c.text = h_B416c.ToString();
             AmountBetLoader = AmountBetLoader / 4;
             LoadOn13t();
             LoadOn14t();
@@ -1150,13 +1150,13 @@ public partial class RGameControl : MonoBehaviour
     {
         double tenton = AmountBetLoader;
 
-        h_B417c = h_B417c + AmountBetLoader;
-        bc_B417c.interactable = true;
-        bc_B417c.text = h_B417c.ToString();
         CurrentBtn = "cb417c";
         
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B417c = h_B417c + AmountBetLoader;
+            bc_B417c.interactable = true;
+            bc_B417c.text = h_B417c.ToString();
             AmountBetLoader = AmountBetLoader / 4;
             LoadOn16t();
             LoadOn17t();

@@ -7,13 +7,13 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_238()
     {
         var j = AmountBetLoader;
-        h_B238c = h_B238c + AmountBetLoader;
-        bc_B238c.interactable = true;
-        bc_B238c.text = h_B238c.ToString();
         CurrentBtn = "cb238c";
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B238c = h_B238c + AmountBetLoader;
+            bc_B238c.interactable = true;
+            bc_B238c.text = h_B238c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn14t();
             LoadOn15t();
@@ -23,13 +23,13 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_239()
     {
         var j = AmountBetLoader;
-        h_B239c = h_B239c + AmountBetLoader;
-        bc_B239c.interactable = true;
-        bc_B239c.text = h_B239c.ToString();
         CurrentBtn = "cb239c";
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B239c = h_B239c + AmountBetLoader;
+            bc_B239c.interactable = true;
+            bc_B239c.text = h_B239c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn17t();
             LoadOn18t();
@@ -39,12 +39,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_240()
     {
         var j = AmountBetLoader;
-        h_B240c = h_B240c + AmountBetLoader;
-        bc_B240c.interactable = true;
-        bc_B240c.text = h_B240c.ToString();
         CurrentBtn = "cb240c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B240c = h_B240c + AmountBetLoader;
+            bc_B240c.interactable = true;
+            bc_B240c.text = h_B240c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn20t();
             LoadOn21t();
@@ -54,12 +54,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_241()
     {
         var j = AmountBetLoader;
-        h_B241c = h_B241c + AmountBetLoader;
-        bc_B241c.interactable = true;
-        bc_B241c.text = h_B241c.ToString();
         CurrentBtn = "cb241c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B241c = h_B241c + AmountBetLoader;
+            bc_B241c.interactable = true;
+            bc_B241c.text = h_B241c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn23t();
             LoadOn24t();
@@ -69,12 +69,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_242()
     {
         var j = AmountBetLoader;
-        h_B242c = h_B242c + AmountBetLoader;
-        bc_B242c.interactable = true;
-        bc_B242c.text = h_B242c.ToString();
         CurrentBtn = "cb242c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B242c = h_B242c + AmountBetLoader;
+            bc_B242c.interactable = true;
+            bc_B242c.text = h_B242c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn26t();
             LoadOn27t();
@@ -84,12 +84,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_243()
     {
         var j = AmountBetLoader;
-        h_B243c = h_B243c + AmountBetLoader;
-        bc_B243c.interactable = true;
-        bc_B243c.text = h_B243c.ToString();
         CurrentBtn = "cb243c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B243c = h_B243c + AmountBetLoader;
+            bc_B243c.interactable = true;
+            bc_B243c.text = h_B243c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn29t();
             LoadOn30t();
@@ -99,12 +99,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_244()
     {
         var j = AmountBetLoader;
-        h_B244c = h_B244c + AmountBetLoader;
-        bc_B244c.interactable = true;
-        bc_B244c.text = h_B244c.ToString();
         CurrentBtn = "cb244c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B244c = h_B244c + AmountBetLoader;
+            bc_B244c.interactable = true;
+            bc_B244c.text = h_B244c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn33t();
             LoadOn32t();
@@ -114,12 +114,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_245()
     {
         var j = AmountBetLoader;
-        h_B245c = h_B245c + AmountBetLoader;
-        bc_B245c.interactable = true;
-        bc_B245c.text = h_B245c.ToString();
         CurrentBtn = "cb245c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B245c = h_B245c + AmountBetLoader;
+            bc_B245c.interactable = true;
+            bc_B245c.text = h_B245c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn36t();
             LoadOn35t();
@@ -129,12 +129,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_246()
     {
         var j = AmountBetLoader;
-        h_B246c = h_B246c + AmountBetLoader;
-        bc_B246c.interactable = true;
-        bc_B246c.text = h_B246c.ToString();
         CurrentBtn = "cb246c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B246c = h_B246c + AmountBetLoader;
+            bc_B246c.interactable = true;
+            bc_B246c.text = h_B246c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn2t();
             LoadOn1t();
@@ -144,12 +144,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_247()
     {
         var j = AmountBetLoader;
-        h_B247c = h_B247c + AmountBetLoader;
-        bc_B247c.interactable = true;
-        bc_B247c.text = h_B247c.ToString();
         CurrentBtn = "cb247c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B247c = h_B247c + AmountBetLoader;
+            bc_B247c.interactable = true;
+            bc_B247c.text = h_B247c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn4t();
             LoadOn5t();
@@ -159,12 +159,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_248()
     {
         var j = AmountBetLoader;
-        h_B248c = h_B248c + AmountBetLoader;
-        bc_B248c.interactable = true;
-        bc_B248c.text = h_B248c.ToString();
         CurrentBtn = "cb248c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B248c = h_B248c + AmountBetLoader;
+            bc_B248c.interactable = true;
+            bc_B248c.text = h_B248c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn7t();
             LoadOn8t();
@@ -174,12 +174,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_249()
     {
         var j = AmountBetLoader;
-        h_B249c = h_B249c + AmountBetLoader;
-        bc_B249c.interactable = true;
-        bc_B249c.text = h_B249c.ToString();
         CurrentBtn = "cb249c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B249c = h_B249c + AmountBetLoader;
+            bc_B249c.interactable = true;
+            bc_B249c.text = h_B249c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn10t();
             LoadOn11t();
@@ -189,12 +189,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_250()
     {
         var j = AmountBetLoader;
-        h_B250c = h_B250c + AmountBetLoader;
-        bc_B250c.interactable = true;
-        bc_B250c.text = h_B250c.ToString();
         CurrentBtn = "cb250c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B250c = h_B250c + AmountBetLoader;
+            bc_B250c.interactable = true;
+            bc_B250c.text = h_B250c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn13t();
             LoadOn14t();
@@ -204,12 +204,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_251()
     {
         var j = AmountBetLoader;
-        h_B251c = h_B251c + AmountBetLoader;
-        bc_B251c.interactable = true;
-        bc_B251c.text = h_B251c.ToString();
         CurrentBtn = "cb251c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B251c = h_B251c + AmountBetLoader;
+            bc_B251c.interactable = true;
+            bc_B251c.text = h_B251c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn16t();
             LoadOn17t();
@@ -219,12 +219,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_252()
     {
         var j = AmountBetLoader;
-        h_B252c = h_B252c + AmountBetLoader;
-        bc_B252c.interactable = true;
-        bc_B252c.text = h_B252c.ToString();
         CurrentBtn = "cb252c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B252c = h_B252c + AmountBetLoader;
+            bc_B252c.interactable = true;
+            bc_B252c.text = h_B252c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn19t();
             LoadOn20t();
@@ -234,12 +234,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_253()
     {
         var j = AmountBetLoader;
-        h_B253c = h_B253c + AmountBetLoader;
-        bc_B253c.interactable = true;
-        bc_B253c.text = h_B253c.ToString();
         CurrentBtn = "cb253c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B253c = h_B253c + AmountBetLoader;
+            bc_B253c.interactable = true;
+            bc_B253c.text = h_B253c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn22t();
             LoadOn23t();
@@ -249,12 +249,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_254()
     {
         var j = AmountBetLoader;
-        h_B254c = h_B254c + AmountBetLoader;
-        bc_B254c.interactable = true;
-        bc_B254c.text = h_B254c.ToString();
         CurrentBtn = "cb254c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B254c = h_B254c + AmountBetLoader;
+            bc_B254c.interactable = true;
+            bc_B254c.text = h_B254c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn25t();
             LoadOn26t();
@@ -264,12 +264,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_255()
     {
         var j = AmountBetLoader;
-        h_B255c = h_B255c + AmountBetLoader;
-        bc_B255c.interactable = true;
-        bc_B255c.text = h_B255c.ToString();
         CurrentBtn = "cb255c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B255c = h_B255c + AmountBetLoader;
+            bc_B255c.interactable = true;
+            bc_B255c.text = h_B255c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn28t();
             LoadOn29t();
@@ -279,12 +279,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_256()
     {
         var j = AmountBetLoader;
-        h_B256c = h_B256c + AmountBetLoader;
-        bc_B256c.interactable = true;
-        bc_B256c.text = h_B256c.ToString();
         CurrentBtn = "cb256c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B256c = h_B256c + AmountBetLoader;
+            bc_B256c.interactable = true;
+            bc_B256c.text = h_B256c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn31t();
             LoadOn32t();
@@ -294,12 +294,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_257()
     {
         var j = AmountBetLoader;
-        h_B257c = h_B257c + AmountBetLoader;
-        bc_B257c.interactable = true;
-        bc_B257c.text = h_B257c.ToString();
         CurrentBtn = "cb257c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B257c = h_B257c + AmountBetLoader;
+            bc_B257c.interactable = true;
+            bc_B257c.text = h_B257c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn34t();
             LoadOn35t();
@@ -309,12 +309,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_258()
     {
         var j = AmountBetLoader;
-        h_B258c = h_B258c + AmountBetLoader;
-        bc_B258c.interactable = true;
-        bc_B258c.text = h_B258c.ToString();
         CurrentBtn = "cb258c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B258c = h_B258c + AmountBetLoader;
+            bc_B258c.interactable = true;
+            bc_B258c.text = h_B258c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn00t();
             LoadOn3t();
@@ -324,12 +324,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_259()
     {
         var j = AmountBetLoader;
-        h_B259c = h_B259c + AmountBetLoader;
-        bc_B259c.interactable = true;
-        bc_B259c.text = h_B259c.ToString();
         CurrentBtn = "cb259c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B259c = h_B259c + AmountBetLoader;
+            bc_B259c.interactable = true;
+            bc_B259c.text = h_B259c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn0t();
             LoadOn1t();
@@ -339,12 +339,12 @@ public partial class RGameControl : MonoBehaviour
     public void loadOn_260()
     {
         var j = AmountBetLoader;
-        h_B260c = h_B260c + AmountBetLoader;
-        bc_B260c.interactable = true;
-        bc_B260c.text = h_B260c.ToString();
         CurrentBtn = "cb260c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
+            h_B260c = h_B260c + AmountBetLoader;
+            bc_B260c.interactable = true;
+            bc_B260c.text = h_B260c.ToString();
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn00t();
             LoadOn0t();

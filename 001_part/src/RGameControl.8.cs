@@ -252,7 +252,7 @@ public partial class RGameControl : MonoBehaviour{
             bc_B1_18.interactable = true;
             bc_B1_18.text = "" + holding1_18;
         }
-        if (holding19_36t != 0)
+        if (holding19_36 != 0)
         {
             bc_B19_36.interactable = true;
             bc_B19_36.text = "" + holding19_36;

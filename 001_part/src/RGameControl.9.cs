@@ -498,6 +498,7 @@ public partial class RGameControl : MonoBehaviour
         holding1_34 = 0;
         holding3_36 = 0;
 
+        c_holding3_36 = 0;
         c_holding2_35 = 0;
         c_holding1_34 = 0;
         c_holdingF12 = 0;
@@ -738,6 +739,10 @@ public partial class RGameControl : MonoBehaviour
         
         if (winnerD.text == "0"){
             NetCheck(u_name);
+            c_balance=c_holding00 + c_holding0 + c_holding1 + c_holding2 + c_holding3 + c_holding4 + c_holding5 + c_holding6 + c_holding7 + c_holding8 + c_holding9 + c_holding10 
+            + c_holding11 + c_holding12 + c_holding13 + c_holding14 + c_holding15 + c_holding16 + c_holding17 + c_holding18 + c_holding19 + c_holding20 + c_holding21 + c_holding22
+             + c_holding23 + c_holding24 + c_holding25 + c_holding26 + c_holding27 + c_holding28 + c_holding29 + c_holding30 + c_holding31 + c_holding32 + c_holding33 + c_holding34 +
+              c_holding35 + c_holding36;
             UnityEngine.PlayerPrefs.SetString("betVal", c_balance.ToString());
         
         }
