@@ -90,13 +90,16 @@ public class SmallComponentTests
     {
         using var game = Game.Entered(scene, 14);
         var b = (Component)EngineLoop.Components.First(c => c.GetType() == blinker);
-        var seen = new HashSet<Sprite>();
+        var seen = new List<Sprite>();
         for (int i = 0; i < 40; i++)
         {
             game.Step(Game.Frame);
             seen.Add(b.GetComponent<Image>()?.sprite ?? b.GetComponent<SpriteRenderer>().sprite);
         }
-        Assert.Equal(2, seen.Count);
+        Assert.Equal(2, seen.Distinct().Count());
+        // Each sprite holds until the blinker's timer runs out, not for a single frame.
+        for (int i = 1; i < seen.Count - 1; i++)
+            Assert.False(seen[i] != seen[i - 1] && seen[i] != seen[i + 1], "a sprite shown for one frame at " + i);
     }
 
     [Fact]

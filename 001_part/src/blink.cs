@@ -39,7 +39,7 @@ public class blink : MonoBehaviour
 
         }
         }
-        GetComponent<Image>().sprite = star1;
+        else GetComponent<Image>().sprite = star1;
 
     }
 }

@@ -33,7 +33,7 @@ public class blinkTS : MonoBehaviour
 
             }
         }
-        GetComponent<Image>().sprite = star1;
+        else GetComponent<Image>().sprite = star1;
 
     }
 }
