@@ -238,7 +238,7 @@ public class DashboardNav : MonoBehaviour
 
         headers.Add("Content-Type", "application/json");
 
-        byte[] myData = System.Text.Encoding.ASCII.GetBytes(json.ToCharArray());
+        byte[] myData = System.Text.Encoding.UTF8.GetBytes(json.ToCharArray());
 
         // POST request
         var www = new WWW("https://casino-portal.example/restTesting/public/index.php/api/users/addBal/" + username, myData, headers);

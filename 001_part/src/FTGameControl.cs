@@ -707,6 +707,7 @@ public class FTGameControl : MonoBehaviour{
 	if (winnerD.text == "0")
 	{
 		NetCheck(u_name);
+		c_balance = c_holding0 +c_holding1+c_holding2+c_holding3+c_holding4+c_holding5+c_holding6+c_holding7+c_holding8+c_holding9;
 		PlayerPrefs.SetString("betVal",c_balance.ToString());
 		
 

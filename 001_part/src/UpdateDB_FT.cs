@@ -55,7 +55,7 @@ public class UpdateDB_FT : MonoBehaviour
         string jsonData = JsonUtility.ToJson(DBupdate);
         Dictionary<string, string> headers = new Dictionary<string, string>();
         headers.Add("Content-Type", "application/json");
-        byte[] pData = System.Text.Encoding.ASCII.GetBytes(jsonData.ToCharArray());     
+        byte[] pData = System.Text.Encoding.UTF8.GetBytes(jsonData.ToCharArray());     
         WWW api = new WWW("https://api.example/restTesting/public/index.php/api/users/" + uname + "/Insert_bet_FT", pData, headers);
         PlayerPrefs.SetString("FTon0", on0);
         PlayerPrefs.SetString("FTon1", on1);
@@ -80,7 +80,7 @@ public class UpdateDB_FT : MonoBehaviour
         string jsonData = JsonUtility.ToJson(DBupdate);
         Dictionary<string, string> headers = new Dictionary<string, string>();
         headers.Add("Content-Type", "application/json");
-        byte[] pData = System.Text.Encoding.ASCII.GetBytes(jsonData.ToCharArray());
+        byte[] pData = System.Text.Encoding.UTF8.GetBytes(jsonData.ToCharArray());
         WWW api = new WWW("https://api.example/restTesting/public/index.php/api/users/" + uname + "/upd_ft", pData, headers);
         yield return api;
     }
@@ -96,7 +96,7 @@ public class UpdateDB_FT : MonoBehaviour
         string jsonData = JsonUtility.ToJson(DBupdate);
         Dictionary<string, string> headers = new Dictionary<string, string>();
         headers.Add("Content-Type", "application/json");
-        byte[] pData = System.Text.Encoding.ASCII.GetBytes(jsonData.ToCharArray());     
+        byte[] pData = System.Text.Encoding.UTF8.GetBytes(jsonData.ToCharArray());     
         WWW api = new WWW("https://api.example/restTesting/public/index.php/api/users/" + uname + "/winn_ft", pData, headers);
 
     }

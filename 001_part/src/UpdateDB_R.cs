@@ -86,7 +86,7 @@ public class UpdateDB_R : MonoBehaviour
         string jsonData = JsonUtility.ToJson(DBupdate);
         Dictionary<string, string> headers = new Dictionary<string, string>();
         headers.Add("Content-Type", "application/json");
-        byte[] pData = System.Text.Encoding.ASCII.GetBytes(jsonData.ToCharArray());
+        byte[] pData = System.Text.Encoding.UTF8.GetBytes(jsonData.ToCharArray());
 
         WWW api = new WWW("https://api.example/restTesting/public/index.php/api/users/" + uname + "/Insert_bet_R", pData, headers);
         PlayerPrefs.SetString("on00", on00);
@@ -139,7 +139,7 @@ public class UpdateDB_R : MonoBehaviour
         string jsonData = JsonUtility.ToJson(DBupdate);
         Dictionary<string, string> headers = new Dictionary<string, string>();
         headers.Add("Content-Type", "application/json");
-        byte[] pData = System.Text.Encoding.ASCII.GetBytes(jsonData.ToCharArray());
+        byte[] pData = System.Text.Encoding.UTF8.GetBytes(jsonData.ToCharArray());
         WWW api = new WWW("https://api.example/restTesting/public/index.php/api/users/" + uname + "/upd_r", pData, headers);
     }
 
@@ -154,7 +154,7 @@ public class UpdateDB_R : MonoBehaviour
         string jsonData = JsonUtility.ToJson(DBupdate);
         Dictionary<string, string> headers = new Dictionary<string, string>();
         headers.Add("Content-Type", "application/json");
-        byte[] pData = System.Text.Encoding.ASCII.GetBytes(jsonData.ToCharArray());     
+        byte[] pData = System.Text.Encoding.UTF8.GetBytes(jsonData.ToCharArray());     
         WWW api = new WWW("https://api.example/restTesting/public/index.php/api/users/" + uname + "/winn_ft", pData, headers);
 
     }

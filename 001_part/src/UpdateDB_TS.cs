@@ -55,7 +55,7 @@ public class UpdateDB_TS : MonoBehaviour
         string jsonData = JsonUtility.ToJson(DBupdate);
         Dictionary<string, string> headers = new Dictionary<string, string>();
         headers.Add("Content-Type", "application/json");
-        byte[] pData = System.Text.Encoding.ASCII.GetBytes(jsonData.ToCharArray());
+        byte[] pData = System.Text.Encoding.UTF8.GetBytes(jsonData.ToCharArray());
         WWW api = new WWW("https://api.example/restTesting/public/index.php/api/users/" + uname + "/Insert_bet_TS", pData, headers);
         PlayerPrefs.SetString("FTon0", on0);
         PlayerPrefs.SetString("FTon2", on2);
@@ -82,7 +82,7 @@ public class UpdateDB_TS : MonoBehaviour
         string jsonData = JsonUtility.ToJson(DBupdate);
         Dictionary<string, string> headers = new Dictionary<string, string>();
         headers.Add("Content-Type", "application/json");
-        byte[] pData = System.Text.Encoding.ASCII.GetBytes(jsonData.ToCharArray());
+        byte[] pData = System.Text.Encoding.UTF8.GetBytes(jsonData.ToCharArray());
         WWW api = new WWW("https://api.example/restTesting/public/index.php/api/users/" + uname + "/upd_ts", pData, headers);
     }
 
@@ -97,7 +97,7 @@ public class UpdateDB_TS : MonoBehaviour
         string jsonData = JsonUtility.ToJson(DBupdate);
         Dictionary<string, string> headers = new Dictionary<string, string>();
         headers.Add("Content-Type", "application/json");
-        byte[] pData = System.Text.Encoding.ASCII.GetBytes(jsonData.ToCharArray());
+        byte[] pData = System.Text.Encoding.UTF8.GetBytes(jsonData.ToCharArray());
         WWW api = new WWW("https://api.example/restTesting/public/index.php/api/users/" + uname + "/winn_ft", pData, headers);
 
     }
