@@ -211,7 +211,7 @@ public partial class RGameControl : MonoBehaviour
     
     public void LoadOn_First_12()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
        
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -234,7 +234,7 @@ public partial class RGameControl : MonoBehaviour
                         LoadOn10t();
                         LoadOn11t();
                         LoadOn12t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
 
        }
             
@@ -243,7 +243,7 @@ public partial class RGameControl : MonoBehaviour
     }
     public void LoadOn_Second_12()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
        
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -266,7 +266,7 @@ public partial class RGameControl : MonoBehaviour
                         LoadOn22t();
                         LoadOn23t();
                         LoadOn24t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
 
         }
             
@@ -275,7 +275,7 @@ public partial class RGameControl : MonoBehaviour
     public void LoadOn_Third_12()
     {
 
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -299,7 +299,7 @@ public partial class RGameControl : MonoBehaviour
                         LoadOn35t();
                         LoadOn36t();
 
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
             
         
@@ -307,7 +307,7 @@ public partial class RGameControl : MonoBehaviour
     
     public void LoadOn_3_36()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         
 
@@ -330,12 +330,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn30t();
             LoadOn33t();
             LoadOn36t();
-            AmountBetLoader = tenton;          
+            AmountBetLoader = BetAmount;          
         }
     }
     public void LoadOn_2_35()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         
 
@@ -358,13 +358,13 @@ public partial class RGameControl : MonoBehaviour
             LoadOn29t();
             LoadOn32t();
             LoadOn35t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
 
     }
     public void LoadOn_1_34()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         
 
@@ -387,14 +387,14 @@ public partial class RGameControl : MonoBehaviour
             LoadOn28t();
             LoadOn31t();
             LoadOn34t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
             
       
     }
     public void LoadOn_1_18()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -422,7 +422,7 @@ public partial class RGameControl : MonoBehaviour
                         LoadOn16t();
                         LoadOn17t();
                         LoadOn18t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
             
         }
 
@@ -430,7 +430,7 @@ public partial class RGameControl : MonoBehaviour
     public void LoadOn_19_36()
     {
 
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -457,14 +457,14 @@ public partial class RGameControl : MonoBehaviour
             LoadOn34t();
             LoadOn35t();
             LoadOn36t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
             
       
     }
     public void LoadOnEven()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -493,14 +493,14 @@ public partial class RGameControl : MonoBehaviour
                         LoadOn32t();
                         LoadOn34t();
                         LoadOn36t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
             
        
     }
     public void LoadOnOdd()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
        
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -528,14 +528,14 @@ public partial class RGameControl : MonoBehaviour
             LoadOn31t();
             LoadOn33t();
             LoadOn35t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
             
       
     }
     public void LoadOnRed()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
        
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -563,7 +563,7 @@ public partial class RGameControl : MonoBehaviour
                         LoadOn32t();
                         LoadOn34t();
                         LoadOn36t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
             
        
@@ -571,7 +571,7 @@ public partial class RGameControl : MonoBehaviour
     public void LoadOnBlack()
     {
        
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -599,7 +599,7 @@ public partial class RGameControl : MonoBehaviour
                         LoadOn31t();
                         LoadOn33t();
                         LoadOn35t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
          
     }
@@ -609,7 +609,7 @@ public partial class RGameControl : MonoBehaviour
 
     public void loadOn_61()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb61c";
        
@@ -626,12 +626,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn4t();
             LoadOn5t();
             LoadOn6t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_62()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb62c";
 
@@ -647,12 +647,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn7t();
             LoadOn8t();
             LoadOn9t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_63()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb63c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -667,12 +667,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn10t();
             LoadOn11t();
             LoadOn12t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_64()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb64c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -687,12 +687,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn13t();
             LoadOn14t();
             LoadOn15t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_65()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb65c";
 
@@ -708,12 +708,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn16t();
             LoadOn17t();
             LoadOn18t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_66()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb66c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -729,12 +729,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn19t();
             LoadOn20t();
             LoadOn21t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_67()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb67c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -748,12 +748,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn22t();
             LoadOn23t();
             LoadOn24t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_68()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb68c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -768,12 +768,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn25t();
             LoadOn26t();
             LoadOn27t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_69()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb69c";
 
@@ -789,12 +789,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn28t();
             LoadOn29t();
             LoadOn30t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_610()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb610c";
       
@@ -810,12 +810,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn31t();
             LoadOn32t();
             LoadOn33t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_611()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb611c";
        
@@ -831,7 +831,7 @@ public partial class RGameControl : MonoBehaviour
             LoadOn34t();
             LoadOn35t();
             LoadOn36t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
 
@@ -840,7 +840,7 @@ public partial class RGameControl : MonoBehaviour
 
     public void loadOn_41()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb41c";
         
@@ -854,12 +854,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn6t();
             LoadOn5t();
             LoadOn2t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }                  
     }
     public void loadOn_42()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb42c";
         
@@ -874,13 +874,13 @@ public partial class RGameControl : MonoBehaviour
             LoadOn5t();
             LoadOn9t();
             LoadOn8t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
 
         }
     }
     public void loadOn_43()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb43c";
        
@@ -894,12 +894,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn8t();
             LoadOn11t();
             LoadOn12t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_44()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb44c";
        
@@ -913,12 +913,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn12t();
             LoadOn14t();
             LoadOn15t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_45()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
          CurrentBtn = "cb45c";
        
@@ -932,12 +932,12 @@ public partial class RGameControl : MonoBehaviour
                 LoadOn15t();      
                 LoadOn17t();
                 LoadOn18t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_46()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb46c";
         
@@ -952,12 +952,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn18t();
             LoadOn20t();
             LoadOn21t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_47()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb47c";
        
@@ -971,12 +971,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn21t();
             LoadOn23t();
             LoadOn24t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_48()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb48c";
         
@@ -990,12 +990,12 @@ public partial class RGameControl : MonoBehaviour
                 LoadOn24t();
                 LoadOn26t();
                 LoadOn27t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
          }
     }
     public void loadOn_49()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb49c";
         
@@ -1009,12 +1009,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn26t();
             LoadOn29t();
             LoadOn30t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_410()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         
         CurrentBtn = "cb410c";
         
@@ -1028,12 +1028,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn30t();
             LoadOn32t();
             LoadOn33t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_411()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb411c";
         
@@ -1047,12 +1047,12 @@ public partial class RGameControl : MonoBehaviour
                 LoadOn33t();
                 LoadOn35t();
                 LoadOn36t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_412()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb412c";
         
@@ -1066,13 +1066,13 @@ public partial class RGameControl : MonoBehaviour
             LoadOn2t();
             LoadOn4t();
             LoadOn5t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
             
          }
     }
     public void loadOn_413()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb413c";
         
@@ -1086,12 +1086,12 @@ public partial class RGameControl : MonoBehaviour
                 LoadOn5t();
                 LoadOn7t();
                 LoadOn8t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_414()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb414c";
        
@@ -1105,12 +1105,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn8t();
             LoadOn10t();
             LoadOn11t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_415()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb415c";
       
@@ -1124,12 +1124,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn11t();
             LoadOn13t();
             LoadOn14t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_416()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb416c";
         
@@ -1143,12 +1143,12 @@ public partial class RGameControl : MonoBehaviour
             LoadOn14t();
             LoadOn16t();
             LoadOn17t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_417()
     {
-        double tenton = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
 
         CurrentBtn = "cb417c";
         
@@ -1162,7 +1162,7 @@ public partial class RGameControl : MonoBehaviour
             LoadOn17t();
             LoadOn19t();
             LoadOn20t();
-            AmountBetLoader = tenton;
+            AmountBetLoader = BetAmount;
         }
     }
 }

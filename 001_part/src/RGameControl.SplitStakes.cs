@@ -6,7 +6,7 @@ public partial class RGameControl : MonoBehaviour
 {
     public void loadOn_238()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb238c";
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -17,12 +17,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn14t();
             LoadOn15t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_239()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb239c";
 
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
@@ -33,12 +33,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn17t();
             LoadOn18t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_240()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb240c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -48,12 +48,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn20t();
             LoadOn21t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_241()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb241c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -63,12 +63,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn23t();
             LoadOn24t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_242()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb242c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -78,12 +78,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn26t();
             LoadOn27t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_243()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb243c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -93,12 +93,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn29t();
             LoadOn30t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_244()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb244c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -108,12 +108,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn33t();
             LoadOn32t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_245()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb245c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -123,12 +123,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn36t();
             LoadOn35t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_246()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb246c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -138,12 +138,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn2t();
             LoadOn1t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_247()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb247c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -153,12 +153,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn4t();
             LoadOn5t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_248()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb248c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -168,12 +168,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn7t();
             LoadOn8t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_249()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb249c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -183,12 +183,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn10t();
             LoadOn11t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_250()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb250c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -198,12 +198,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn13t();
             LoadOn14t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_251()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb251c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -213,12 +213,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn16t();
             LoadOn17t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_252()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb252c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -228,12 +228,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn19t();
             LoadOn20t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_253()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb253c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -243,12 +243,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn22t();
             LoadOn23t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_254()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb254c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -258,12 +258,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn25t();
             LoadOn26t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_255()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb255c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -273,12 +273,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn28t();
             LoadOn29t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_256()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb256c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -288,12 +288,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn31t();
             LoadOn32t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_257()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb257c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -303,12 +303,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn34t();
             LoadOn35t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_258()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb258c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -318,12 +318,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn00t();
             LoadOn3t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_259()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb259c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -333,12 +333,12 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn0t();
             LoadOn1t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
     public void loadOn_260()
     {
-        var j = AmountBetLoader;
+        double BetAmount = AmountBetLoader;
         CurrentBtn = "cb260c";
         if (double.Parse(scoreD.text) >= AmountBetLoader && double.Parse(scoreD.text) > 0)
         {
@@ -348,7 +348,7 @@ public partial class RGameControl : MonoBehaviour
             AmountBetLoader = AmountBetLoader / 2;
             LoadOn00t();
             LoadOn0t();
-            AmountBetLoader = j;
+            AmountBetLoader = BetAmount;
         }
     }
 }
