@@ -296,26 +296,22 @@ public partial class RGameControl : MonoBehaviour
 
     public void rotateWheel()
     {
-        float rotat = 5f;
-        sr1.transform.Rotate(0,0,rotat);
+        sr1.transform.Rotate(0,0,5f);
     }
 
     public void rotateSphere()
     {
-        float rotat = -8f;
-        sr2.transform.Rotate(0, 0, rotat);
+        sr2.transform.Rotate(0, 0, -8f);
     }
 
     public void rotateCenter()
     {
-        float rotat = 5f;
-        sr3.transform.Rotate(0, 0, rotat);
+        sr3.transform.Rotate(0, 0, 5f);
     }
 
     public void rotateDiamond()
     {
-        float rotat = 5f;
-        sr4.transform.Rotate(0, 0, rotat);
+        sr4.transform.Rotate(0, 0, 5f);
     }
 
     public void Btn00()

@@ -21,7 +21,7 @@ public partial class RGameControl : MonoBehaviour {
 				newWinner = Mathf.Round (float.Parse (BetValM [x].ToString ()) * 36);
 			}
 		} else {
-			int p= int.Parse(WheelResult.ToString ());
+			int p= (int)WheelResult;
 			if (WheelResult == BetVal[p]) {
 				// The payout is the stake times 36, rounded: a stake of 2.5 pays 90.
 				newWinner = Mathf.Round (float.Parse (BetValM [p].ToString ()) * 36);
@@ -38,7 +38,7 @@ public partial class RGameControl : MonoBehaviour {
 		}
 		winnerD.text = winAmt.ToString ();
 		if (c_balance != 0) {
-			win = win + int.Parse (winAmt.ToString()); 
+			win = win + (int)winAmt;
 			PlayerPrefs.SetString ("win_amt",winAmt.ToString());
 			PlayerPrefs.SetString ("winner",winAmt.ToString());
 			print (newWinner);

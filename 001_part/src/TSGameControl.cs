@@ -1315,7 +1315,7 @@ public class TSGameControl : MonoBehaviour
         betOnNum8, betOnNum9, betOnNum10,betOnNum11 };
         double[] res_Value = { betValue0, betValue1, betValue2, betValue3, betValue4, betValue5, betValue6, betValue7,
         betValue8, betValue9 , betValue10, betValue11};
-        int r = int.Parse(WheelResult.ToString());
+        int r = WheelResult;
         if (WheelResult == res_key[r])
         {
             newWinner = res_Value[r] * 12;
