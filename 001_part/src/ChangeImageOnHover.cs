@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class ChangeImageOnHover : MonoBehaviour
+{
+    void Start()
+    {
+
+
+    }
+
+    void Update()
+    {
+
+    }
+}
