@@ -7,7 +7,6 @@ using System;
 using System.Text;
 using SimpleJSON;
 using UnityEngine.Networking;
-using UnityEngine.Networking.Types;
 
 public class DashboardNav : MonoBehaviour
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UnityEngine.Experimental.GlobalIllumination;
 
 public class OnMouseEven : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
 {

@@ -1,12 +1,9 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using UnitySocketIO;
 using UnityEngine.Networking;
 using UnityEngine.UI;
 using System;
-using UnityEngine.UI.Extensions;
-using System.Runtime.Serialization.Formatters.Binary;
 using Random = UnityEngine.Random;
 using UnityEngine.SceneManagement;
 using SimpleJSON;

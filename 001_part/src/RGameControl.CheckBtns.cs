@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.Audio;
-using UnityEngine.Events;
 using UnityEngine.UI;
 
 public partial class RGameControl : MonoBehaviour{

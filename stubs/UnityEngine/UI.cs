@@ -84,11 +84,3 @@ namespace UnityEngine.SceneManagement
         public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode) => EngineLoop.RequestScene(sceneBuildIndex);
     }
 }
-
-// Namespaces that the scripts only name in `using` lines.
-namespace UnitySocketIO { internal class Empty { } }
-namespace UnityEngine.UI.Extensions { internal class Empty { } }
-namespace UnityEngine.Networking.Types { internal class Empty { } }
-namespace UnityEngine.Experimental.GlobalIllumination { internal class Empty { } }
-namespace UnityEngine.Audio { internal class Empty { } }
-namespace UnityEngine.Events { internal class Empty { } }
