@@ -830,11 +830,11 @@ public class FTGameControl : MonoBehaviour{
 			}
 			else
 			{
-				string s = www.downloadHandler.text;
-				JSONObject w1 = (JSONObject)JSON.Parse(s);
-				if (w1[0][0]["status"].Value != "0")
+				string response = www.downloadHandler.text;
+				JSONObject json = (JSONObject)JSON.Parse(response);
+				if (json[0][0]["status"].Value != "0")
 				{
-					if (w1[0][0]["status"].Value != PlayerPrefs.GetString("uniqid"))
+					if (json[0][0]["status"].Value != PlayerPrefs.GetString("uniqid"))
 					{
 					}
 				}

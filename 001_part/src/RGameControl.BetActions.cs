@@ -806,9 +806,9 @@ public partial class RGameControl : MonoBehaviour
             {
                 // Show results as text
                 Debug.Log(www.downloadHandler.text);
-                string abc = www.downloadHandler.text;
-                JSONObject punchs = (JSONObject)SimpleJSON.JSON.Parse(abc);
-                if (punchs[0][0]["status"].Value == "0" || punchs[0][0]["status"].Value != UnityEngine.PlayerPrefs.GetString("uniqid"))
+                string response = www.downloadHandler.text;
+                JSONObject json = (JSONObject)JSON.Parse(response);
+                if (json[0][0]["status"].Value == "0" || json[0][0]["status"].Value != PlayerPrefs.GetString("uniqid"))
                 {
                     SceneManager.LoadScene(0);
                 }

@@ -758,8 +758,8 @@ public class TSGameControl : MonoBehaviour
             else
             {
                 string response = www.downloadHandler.text;
-                JSONObject d = (JSONObject)JSON.Parse(response);
-                if (d[0][0]["status"].Value == "0" || d[0][0]["status"].Value != PlayerPrefs.GetString("uniqid"))
+                JSONObject json = (JSONObject)JSON.Parse(response);
+                if (json[0][0]["status"].Value == "0" || json[0][0]["status"].Value != PlayerPrefs.GetString("uniqid"))
                 {
                     SceneManager.LoadScene(0);
                 }
