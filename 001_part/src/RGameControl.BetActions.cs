@@ -740,7 +740,7 @@ public partial class RGameControl : MonoBehaviour
             + c_holding11 + c_holding12 + c_holding13 + c_holding14 + c_holding15 + c_holding16 + c_holding17 + c_holding18 + c_holding19 + c_holding20 + c_holding21 + c_holding22
              + c_holding23 + c_holding24 + c_holding25 + c_holding26 + c_holding27 + c_holding28 + c_holding29 + c_holding30 + c_holding31 + c_holding32 + c_holding33 + c_holding34 +
               c_holding35 + c_holding36;
-            UnityEngine.PlayerPrefs.SetString("betVal", c_balance.ToString());
+            PlayerPrefs.SetString("betVal", c_balance.ToString());
         
         }
         else
@@ -758,7 +758,7 @@ public partial class RGameControl : MonoBehaviour
             rb.enabled = false;
             takeValue = 1;
             ClearBet();
-            string p_amt = UnityEngine.PlayerPrefs.GetString("win_amt");
+            string p_amt = PlayerPrefs.GetString("win_amt");
             bal = bal + int.Parse(p_amt);
            
             win = 0;
@@ -766,9 +766,9 @@ public partial class RGameControl : MonoBehaviour
             scoreD.text = bal.ToString();
             winnerD.text = win.ToString();
 
-            UnityEngine.PlayerPrefs.SetString("points", bal.ToString());
-            UnityEngine.PlayerPrefs.SetString("win_amt", win.ToString());
-            UnityEngine.PlayerPrefs.SetString("winner", win.ToString());
+            PlayerPrefs.SetString("points", bal.ToString());
+            PlayerPrefs.SetString("win_amt", win.ToString());
+            PlayerPrefs.SetString("winner", win.ToString());
 
             ins.UpdateUserInfo(u_name);
             MessageDisplay.text = " ";

@@ -11,7 +11,7 @@ using UnityEngine.UI;
 
 public class RLast10Data : MonoBehaviour {
 
-	public UnityEngine.UI.InputField load_data;
+	public InputField load_data;
 	/// <summary>
 	/// Update reads myCoolTimer from this every frame, so it has to be assigned or Update throws.
 	/// </summary>
@@ -29,7 +29,7 @@ public class RLast10Data : MonoBehaviour {
 	/// <summary>
 	/// Slots in list order: m1 shows the first token and m5 the fifth.
 	/// </summary>
-	public UnityEngine.UI.Image m1,m2,m3,m4,m5;
+	public Image m1,m2,m3,m4,m5;
 	float timer =1;
 	/// <summary>
 	/// Gate for the refresh in Update; it starts at 1, so the very first frame at 53 already runs
